@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using BxLibCore;
+using CalriBex;
+using BxDALInterfaces;
+using BxPPSBLLModules;
+namespace LormeLin
+{
+    /// <summary>
+    /// Data access for purchase requests and their lines, run through the transaction given at
+    /// construction.
+    /// </summary>
+    public class BoPurchaseRequestsImpl
+    {
+        private BxIDALTransaction myTransaction;
+
+        public BoPurchaseRequestsImpl(BxIDALTransaction transaction)
+        {
+            myTransaction = transaction;
+        }
+
+        public virtual ObneTecDataSet.PurchaseRequestsDataTable QueryDataTable(string filter, string orderBy)
+        {
+            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequestsDataTable>(filter, orderBy);
+        }
+
+        /// <summary>
+        /// Returns null when no request has this number and throws when more than one does.
+        /// </summary>
+        public virtual ObneTecDataSet.PurchaseRequestsRow GetByDocNumber(int docNumber)
+        {
+            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests.DocNumSBOColumn, docNumber);
+            ObneTecDataSet.PurchaseRequestsRow row = null;
+            ObneTecDataSet.PurchaseRequestsDataTable table = QueryDataTable(filter, null);
+            if (table != null && table.Count == 1) row = table[0];
+            else if (table.Count > 1) throw new Exception("More than one Purchase Requests found for filter: " + filter);
+            return row;
+        }
+
+        /// <summary>
+        /// Same contract as GetByDocNumber: null for no match, an exception for several.
+        /// </summary>
+        public virtual ObneTecDataSet.PurchaseRequestsRow GetByDocEntry(int docEntry)
+        {
+            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests.DocEntrySBOColumn, docEntry);
+            ObneTecDataSet.PurchaseRequestsRow row = null;
+            ObneTecDataSet.PurchaseRequestsDataTable table = QueryDataTable(filter, null);
+            if (table != null && table.Count == 1) row = table[0];
+            else if (table.Count > 1) throw new Exception("More than one Purchase Requests found for filter: " + filter);
+            return row;
+        }
+
+        /// <summary>
+        /// Builds one OR-joined filter with one (DocEntry AND LineNum) pair per requested line, so
+        /// all lines come back in a single query.
+        /// </summary>
+        public virtual ObneTecDataSet.PurchaseRequests_LinesDataTable Lines_QueryByDocEntriesAndLineNumbers(BxDictionary<int, List<int>> docEntriesAndLineNumbers)
+        {
+            // A null or empty map returns a new empty table and no query is run.
+            if (docEntriesAndLineNumbers == null || docEntriesAndLineNumbers.Count == 0) return ObneTecDataSet.Me.NewPurchaseRequests_LinesDataTable();
+            string filter = "";
+            foreach (int docEntry in docEntriesAndLineNumbers.Keys)
+            {
+                foreach (int lineNumber in docEntriesAndLineNumbers[docEntry])
+                {
+                    // The separator goes in only after the first pair, so the filter never starts
+                    // with OR.
+                    if(!BxCoreUtility.IsEmpty(filter)) filter += " OR ";
+                    filter += "(" + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber) + ")";
+                }
+            }
+            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequests_LinesDataTable>(filter, null);
+        }
+
+        /// <summary>
+        /// Returns null when the line is not found and throws if the pair matches more than one
+        /// row.
+        /// </summary>
+        public virtual ObneTecDataSet.PurchaseRequests_LinesRow Lines_GetByDocEntryAndLineNumber(int docEntry, int lineNumber)
+        {
+            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber);
+            ObneTecDataSet.PurchaseRequests_LinesRow row = null;
+            ObneTecDataSet.PurchaseRequests_LinesDataTable table = myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequests_LinesDataTable>(filter, null);
+            if (table != null && table.Count == 1) row = table[0];
+            else if (table.Count > 1) throw new Exception("More than one Purchase Requests Line found for filter: " + filter);
+            return row;
+        }
+
+        public virtual ObneTecDataSet.PurchaseRequests_LinesDataTable Lines_QueryDataTable(string filter, string orderBy)
+        {
+            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequests_LinesDataTable>(filter, orderBy);
+        }
+
+        /// <summary>
+        /// Maps a 1-based grid row to a line number by walking lines in visual order and adding the
+        /// distribution rows placed after each previous line. Returns -1 for a distribution row or
+        /// a row past the last line.
+        /// </summary>
+        public virtual int Lines_GetLineNumberFromGridRowNumber(int docEntry, int gridRowNumber)
+        {
+            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry);
+            string orderBy = BxCoreUtility.DBColumnName(ObneTecDataSet.Me.PurchaseRequests_Lines.VisualOrderSBOColumn);
+            ObneTecDataSet.PurchaseRequests_LinesDataTable table = Lines_QueryDataTable(filter, orderBy);
+            int readRowNum = 0;
+            int prevVisKey = -1;
+            foreach (ObneTecDataSet.PurchaseRequests_LinesRow row in table)
+            {
+                readRowNum++;
+                // The first line has no preceding line, so nothing is added before it.
+                if (prevVisKey >= 0)
+                {
+                    // Counts the distribution rows attached after the previous line's visual
+                    // position.
+                    string q = "SELECT COUNT(1) as CC FROM [POR10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum = " + BxCoreUtility.ToSQLString(prevVisKey);
+                    using (TxISQLRecordset rst = myTransaction.GetRecordset(q))
+                    {
+                        if (!rst.EoF)
+                        {
+                            int linesInPreviousDistribution = rst.GetFieldInt("CC");
+                            readRowNum += linesInPreviousDistribution;
+                        }
+                    }
+                }
+                if(readRowNum == gridRowNumber) return row.LineNumSBO;
+                // Overshooting without an exact hit means the row is inside a distribution block.
+                // Example: lines at visual 0 and 1, with 2 distribution rows after line 0. Row 1
+                // is line 0, rows 2 and 3 are distribution rows, and row 4 is line 1.
+                if (readRowNum > gridRowNumber) return -1;
+                prevVisKey = row.VisualOrderSBO;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Inverse of Lines_GetLineNumberFromGridRowNumber: grid row = visual order + 1 +
+        /// distribution rows attached before this line. Returns -1 unless exactly one line matches.
+        /// </summary>
+        public virtual int Lines_GetGridRowNumberFromLineNumber(int docEntry, int lineNumber)
+        {
+            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber);
+            ObneTecDataSet.PurchaseRequests_LinesDataTable table = Lines_QueryDataTable(filter, null);
+            if (table.Count != 1) return -1;
+            ObneTecDataSet.PurchaseRequests_LinesRow row = table[0];
+            int previousLinesInStandardDistributions = 0;
+            // Uses < so that only blocks above this line shift it, not the block that follows it.
+            string q2 = "SELECT COUNT(1) as CC FROM [POR10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum < " + BxCoreUtility.ToSQLString(row.VisualOrderSBO);
+            using (TxISQLRecordset rst = myTransaction.GetRecordset(q2))
+            {
+                if (!rst.EoF)
+                {
+                    previousLinesInStandardDistributions = rst.GetFieldInt("CC");
+                }
+            }
+            // Example: visual order 1 with 2 distribution rows after line 0 gives 1 + 1 + 2 = 4.
+            return row.VisualOrderSBO + 1 + previousLinesInStandardDistributions;
+        }
+    }
+}

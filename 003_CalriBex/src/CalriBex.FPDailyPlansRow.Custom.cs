@@ -1,0 +1,7 @@
+using BxLibCore;
+
+namespace CalriBex {
+    partial class BxPPSDataSet {
+    } // partial class BxPPSDataSet
+
+} // namespace CalriBex
