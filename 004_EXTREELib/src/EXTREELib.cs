@@ -15,7 +15,7 @@ namespace EXTREELib
 	[ComSourceInterfaces(typeof(_ITreeEvents))]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class TreeClass : ITree, Tree, _ITreeEvents_Event
+	public partial class TreeClass : ITree, Tree, _ITreeEvents_Event
 	{
 		/// <summary>
 		/// DispId 0 makes this the default member of the dispatch interface. Index is optional;
