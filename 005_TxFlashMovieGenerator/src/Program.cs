@@ -80,6 +80,10 @@ namespace TxFlashMovieGenerator
         private int myClickImageShape;
         private int myCursorShape;
 
+        private SwfWriter myMovie;
+        private byte[] myProgressAction;
+        private int myCommentDepth = -1;
+
 
 
 
@@ -582,6 +586,59 @@ namespace TxFlashMovieGenerator
 
 
                 Console.WriteLine("Creating flash movie: " + outputFileName);
+
+                myMovie = new SwfWriter(myMovieWidth, myMovieHeight, MOVIEFRAMERATE, PIXELSIZE);
+                CreatePreLoader();
+
+                List<TxMovieFrame> txMovie = BuildTxMovieFrames(inputDataList);
+                DefineSounds();
+                CreateCursorShape();
+                DefineClickShape();
+                DefinePrevNextButtonShapes();
+                DefineProgressBar();
+                if (!IsEmpty(versionString))
+                    MessageVersionString(versionString);
+
+                for (int i = 0; i < txMovie.Count; i++)
+                {
+                    TxMovieFrame tframe = txMovie[i];
+                    DrawImagesOnFrame(tframe);
+                    if (tframe.Comment != null)
+                    {
+                        MessageBubble(tframe.Comment);
+                        if (tframe.VoiceFilename != null)
+                            MessageVoice(tframe.VoiceFilename);
+                        DrawPrevNextButtons();
+                        myMovie.DoAction(new SwfWriter.Actions().Stop().ToArray());
+                        myLastStopFrame = GetCurrentFrame();
+                    }
+                    NextFrame(1);
+                    if (tframe.Comment != null)
+                    {
+                        myMovie.Remove(myCommentDepth);
+                        ClearPrevNextButtons();
+                    }
+
+                    if (tframe.Cursor.IsEmpty)
+                        RemoveCursorIfVisible();
+                    else
+                    {
+                        MoveCursorInMovie(inputDataList[i].SourcePoint, tframe.Cursor);
+                        DrawClickImage(tframe.Cursor.X, tframe.Cursor.Y);
+                        StartClickSound();
+                        NextFrame(CLICKFRAMES);
+                        ClearClickImage();
+                    }
+                    if (tframe.SoundEffect == "typing")
+                        StartTypingSound();
+                    MovieDelay(tframe.Delay);
+                }
+
+                MovieDelay(Conf.SurplusFrameSecondsHack);
+                myMovie.DoAction(new SwfWriter.Actions().Stop().ToArray());
+                NextFrame(1);
+                myMovie.Save(outputFileName);
+                CreateHTMLForFlash(Path.GetFileName(outputFileName), Path.ChangeExtension(outputFileName, ".html"), myMovieWidth, myMovieHeight);
             }
             catch (FileNotFoundException exc)
             {
@@ -596,6 +653,9 @@ namespace TxFlashMovieGenerator
             finally
             {
                 GC.Collect();
+                if (myImagesToClean != null)
+                    foreach (string tempFile in myImagesToClean)
+                        File.Delete(tempFile);
             }
 
 
@@ -604,21 +664,25 @@ namespace TxFlashMovieGenerator
 
         protected int DefineSound(string filename)
         {
-            return 0;
+            return myMovie.DefineSound(filename);
         }
 
         private void DefineSounds()
         {
-            myClickSoundIdx = DefineSound(Conf.SND_Click);
-            myTypingSoundIdx = DefineSound(Conf.SND_Typing);
+            myClickSoundIdx = DefineSound(ImageFile(Conf.SND_Click));
+            myTypingSoundIdx = DefineSound(ImageFile(Conf.SND_Typing));
         }
 
         private void MessageVoice(string filename)
         {
+            myMovie.StartSound(DefineSound(filename));
         }
 
         private void RemoveCursorIfVisible()
         {
+            if (myIsCursorVisibleCurrently)
+                myMovie.Remove(myCursorShapeTagDepth);
+            myIsCursorVisibleCurrently = false;
         }
 
         private int GetCurrentFrame()
@@ -627,6 +691,14 @@ namespace TxFlashMovieGenerator
         }
         private void NextFrame(int numFramesToAdd)
         {
+            for (int i = 0; i < numFramesToAdd; i++)
+            {
+                // the progress bar follows the played frame
+                if (myProgressAction != null)
+                    myMovie.DoAction(myProgressAction);
+                myMovie.ShowFrame();
+                myCurrentFrame++;
+            }
         }
 
         private void MovieDelay(double delay)
@@ -868,10 +940,17 @@ namespace TxFlashMovieGenerator
 
         private void DrawImagesOnFrame(TxMovieFrame tframe)
         {
+            foreach (TxMovieFrame.ImagePart part in tframe.ImageParts)
+                myMovie.Place(myCurrDepth++, DefineShapeFromImageFile(part.Filename), part.X, part.Y);
         }
 
         private void CreatePreLoader()
         {
+            // frame 1 jumps to frame 3 once the last frame is loaded, else frame 2 loops back to frame 1
+            myMovie.DoAction(new SwfWriter.Actions().Push("", 5).Code(SwfWriter.Actions.GETPROPERTY).WaitForFrame2(1).GotoFrame(2).Play().ToArray());
+            NextFrame(1);
+            myMovie.DoAction(new SwfWriter.Actions().GotoFrame(0).Play().ToArray());
+            NextFrame(1);
         }
 
         private void CreateHTMLForFlash(string flashFilename, string htmlFilename, int width, int height)
@@ -934,6 +1013,14 @@ namespace TxFlashMovieGenerator
 
         private void MoveCursorInMovie(Point source, Point destination)
         {
+            int steps = Math.Max(1, (int)Math.Round(PointDistance(source, destination) / CURSORSPEEDPERSECOND * MOVIEFRAMERATE));
+            for (int i = 1; i <= steps; i++)
+            {
+                myMovie.Place(myCursorShapeTagDepth, myIsCursorVisibleCurrently ? 0 : myCursorShape,
+                    source.X + (destination.X - source.X) * i / steps + PIXELXCORR, source.Y + (destination.Y - source.Y) * i / steps + PIXELYCORR);
+                myIsCursorVisibleCurrently = true;
+                NextFrame(1);
+            }
         }
 
         protected int myTypingSoundIdx;
@@ -941,10 +1028,12 @@ namespace TxFlashMovieGenerator
 
         private void StartClickSound()
         {
+            myMovie.StartSound(myClickSoundIdx);
         }
 
         private void StartTypingSound()
         {
+            myMovie.StartSound(myTypingSoundIdx);
         }
 
         private TxMovieFrame.ImagePart CreateVersionImage(string versionString)
@@ -1028,7 +1117,25 @@ namespace TxFlashMovieGenerator
 
         private int DefineShapeFromImageFile(string filename, string alphaFilename)
         {
-            return 0;
+            Image image = Image.FromFile(filename);
+            string jpgFile = GetTempFile() + ".jpg";
+            SaveJPGWithCompressionSetting(image, jpgFile, JPEGCOMPRESSION);
+            AddImageTempToCleanup(jpgFile);
+
+            // the mask's brightness is the alpha of each pixel
+            byte[] alpha = null;
+            if (alphaFilename != null)
+            {
+                Bitmap mask = new Bitmap(alphaFilename);
+                alpha = new byte[image.Width * image.Height];
+                for (int y = 0; y < image.Height; y++)
+                    for (int x = 0; x < image.Width; x++)
+                        alpha[y * image.Width + x] = mask.GetPixel(x, y).R;
+                mask.Dispose();
+            }
+            int shape = myMovie.DefineImageShape(myMovie.DefineBitmap(File.ReadAllBytes(jpgFile), alpha), image.Width, image.Height);
+            image.Dispose();
+            return shape;
 
         }
 
@@ -1040,6 +1147,7 @@ namespace TxFlashMovieGenerator
             int shapeIdx = DefineShapeFromImageFile(commentImage.Filename);
 
             myVersionStringDepth = 29999;
+            myMovie.Place(myVersionStringDepth, shapeIdx, commentImage.X, commentImage.Y);
         }
 
         private void ClearVersionString()
@@ -1049,6 +1157,8 @@ namespace TxFlashMovieGenerator
 
         private void MessageBubble(TxMovieFrame.ImagePart commentImage)
         {
+            myCommentDepth = myCurrDepth++;
+            myMovie.Place(myCommentDepth, DefineShapeFromImageFile(commentImage.Filename), commentImage.X, commentImage.Y);
         }
 
 
@@ -1056,10 +1166,44 @@ namespace TxFlashMovieGenerator
 
         private void DefineProgressBar()
         {
+            int y = myMovieHeight - Conf.POSY_ProgressbarFromBottom;
+            int barStart = Conf.POSX_ProgressbarStart + Conf.ProgressbarLeftWidth;
+            int barEnd = myMovieWidth - Conf.POSX_ProgressbarEndFromRight - Conf.ProgressbarRightWidth;
+
+            if (Conf.DrawBackRectangleUnderProgressBarArea)
+            {
+                int backY = myMovieHeight - Conf.POSY_BackRectangleFromBottom;
+                myMovie.Place(myBackRectangleDepth, myMovie.DefinePolygon(new Point[] { new Point(0, backY), new Point(myMovieWidth, backY),
+                    new Point(myMovieWidth, myMovieHeight), new Point(0, myMovieHeight) }, Color.LightGray, Color.Empty), 0, 0);
+            }
+            myMovie.Place(myProgressbarLeftDepth, DefineShapeFromImageFile(ImageFile(Conf.IMG_ProgressbarLeft)), Conf.POSX_ProgressbarStart, y);
+            myMovie.Place(myProgressbarRightDepth, DefineShapeFromImageFile(ImageFile(Conf.IMG_ProgressbarRight)), barEnd, y);
+            int back = DefineShapeFromImageFile(ImageFile(Conf.IMG_ProgressbarBack));
+            myMovie.Place(myProgressbarFrontDepth, back, barStart, y, (double)(barEnd - barStart) / myMovie.GetShapeSize(back).Width);
+            int bar = DefineShapeFromImageFile(ImageFile(Conf.IMG_ProgressbarBar));
+            myMovie.Place(myProgressbarBarDepth, myMovie.DefineSprite(bar), barStart, y, 0, 1, "bar");
+
+            // bar._xscale = _currentframe * (full length in percent of the bar image) / _totalframes
+            myProgressAction = new SwfWriter.Actions().Push("bar", 2, "", 4).Code(SwfWriter.Actions.GETPROPERTY)
+                .Push((barEnd - barStart) * 100 / myMovie.GetShapeSize(bar).Width).Code(SwfWriter.Actions.MULTIPLY)
+                .Push("", 5).Code(SwfWriter.Actions.GETPROPERTY).Code(SwfWriter.Actions.DIVIDE).Code(SwfWriter.Actions.SETPROPERTY).ToArray();
+
+            // pause lies over play; each shows or hides pause (_visible)
+            int playY = myMovieHeight - Conf.POSY_PlayPauseButtonFromBottom;
+            myMovie.Place(myPlayButtonDepth, myMovie.DefineButton(DefineShapeFromImageFile(ImageFile(Conf.IMG_PlayButton)), DefineShapeFromImageFile(ImageFile(Conf.IMG_PlayButtonPressed)),
+                new SwfWriter.Actions().Play().Push("pause", 7, 1).Code(SwfWriter.Actions.SETPROPERTY).ToArray()), Conf.POSX_PlayPauseButton, playY);
+            myMovie.Place(myPauseButtonDepth, myMovie.DefineButton(DefineShapeFromImageFile(ImageFile(Conf.IMG_PauseButton)), DefineShapeFromImageFile(ImageFile(Conf.IMG_PauseButtonPressed)),
+                new SwfWriter.Actions().Stop().Push("pause", 7, 0).Code(SwfWriter.Actions.SETPROPERTY).ToArray()), Conf.POSX_PlayPauseButton, playY, 1, 1, "pause");
         }
 
         private void DefineClickShape()
         {
+            // a circle around the click point, CLICKIMAGEDELTAX/Y from its top left corner
+            Point[] circle = new Point[16];
+            for (int i = 0; i < circle.Length; i++)
+                circle[i] = new Point(-CLICKIMAGEDELTAX + (int)Math.Round(CLICKIMAGEDELTAX * Math.Cos(i * Math.PI / 8)),
+                                      -CLICKIMAGEDELTAY + (int)Math.Round(CLICKIMAGEDELTAY * Math.Sin(i * Math.PI / 8)));
+            myClickImageShape = myMovie.DefinePolygon(circle, Color.FromArgb(96, Color.Red), Color.Red);
         }
 
         private void DefinePrevNextButtonShapes()
@@ -1070,20 +1214,35 @@ namespace TxFlashMovieGenerator
 
         private void DrawClickImage(int x, int y)
         {
+            myMovie.Place(myClickImageDepth, myClickImageShape, x + CLICKIMAGEDELTAX, y + CLICKIMAGEDELTAY);
             myIsClickImageVisible = true;
         }
 
         private void ClearClickImage()
         {
+            if (myIsClickImageVisible)
+                myMovie.Remove(myClickImageDepth);
             myIsClickImageVisible = false;
         }
 
         private void DrawPrevNextButtons()
         {
+            // next plays on, prev goes back to the stop frame before (the start when there is none)
+            int nextX = myMovieWidth - Conf.POSX_NextButtonFromRight - Conf.NextButtonWidth;
+            int y = myMovieHeight - Conf.POSY_NextButtonFromBottom;
+            myMovie.Place(myNextButtonDepth, myMovie.DefineButton(myNextButtonShape, myNextButtonShape, new SwfWriter.Actions().Play().ToArray()), nextX, y);
+            myMovie.Place(myPrevButtonDepth, myMovie.DefineButton(myPrevButtonShape, myPrevButtonShape,
+                new SwfWriter.Actions().GotoFrame(Math.Max(myLastStopFrame - 1, 0)).Play().ToArray()), nextX - BUTTONINTERDISTX, y);
+            myPrevNextButtonsVisible = true;
         }
 
         private void ClearPrevNextButtons()
         {
+            if (myPrevNextButtonsVisible)
+            {
+                myMovie.Remove(myNextButtonDepth);
+                myMovie.Remove(myPrevButtonDepth);
+            }
             myPrevNextButtonsVisible = false;
         }
 
@@ -1104,6 +1263,9 @@ namespace TxFlashMovieGenerator
 
         private void CreateCursorShape()
         {
+            // an arrow with its tip at (0,0)
+            myCursorShape = myMovie.DefinePolygon(new Point[] { new Point(0, 0), new Point(12, 12), new Point(6, 12), new Point(9, 19),
+                new Point(7, 20), new Point(4, 13), new Point(0, 17) }, Color.White, Color.Black);
         }
 
         private System.Collections.Generic.List<TxMovieFrame.ImagePart> CreateImageDifference(string baseFile, string currentFile, out bool isFullScreen)
