@@ -161,36 +161,52 @@ namespace BxDALforADONET
         }
 
         /// <summary>
-        /// Runs a statement (values bound to @p0, @p1, ...) and adds its rows to the table, matching result columns to the
-        /// table's columns by name; a table without columns gets one per result column.
+        /// Runs a statement (values bound to @p0, @p1, ...) and loads its rows into the table as
+        /// unchanged rows, matching result columns to the table's columns by name (a table without
+        /// columns gets one per result column). As with a data adapter, a row whose primary key is
+        /// already in the table replaces it and columns the result lacks get their default value (else
+        /// NULL); a column that must not be NULL accepts the NULLs the database and the result give.
         /// </summary>
         public T FillDataTable<T>(T table, string sql, params object[] values) where T : DataTable
         {
             using (DbCommand cmd = CreateCommand(sql, values))
             using (DbDataReader reader = cmd.ExecuteReader())
             {
-                bool untyped = table.Columns.Count == 0;
-                DataColumn[] map = new DataColumn[reader.FieldCount];
-                for (int i = 0; i < reader.FieldCount; i++)
+                if (table.Columns.Count == 0)
                 {
-                    string name = reader.GetName(i);
-                    if (untyped && !table.Columns.Contains(name))
-                        table.Columns.Add(name, typeof(object));
-                    map[i] = table.Columns.Contains(name) && !Array.Exists(map, c => c != null && c.ColumnName == name) ? table.Columns[name] : null;
+                    for (int i = 0; i < reader.FieldCount; i++)
+                    {
+                        if (!table.Columns.Contains(reader.GetName(i)))
+                            table.Columns.Add(reader.GetName(i), typeof(object));
+                    }
+                }
+                int[] map = new int[reader.FieldCount];
+                for (int i = 0; i < map.Length; i++)
+                {
+                    map[i] = table.Columns.IndexOf(reader.GetName(i));
+                    if (Array.IndexOf(map, map[i]) < i)
+                        map[i] = -1;
+                }
+                foreach (DataColumn column in table.Columns)
+                {
+                    if (Array.IndexOf(map, column.Ordinal) < 0 && column.DefaultValue is DBNull)
+                        column.AllowDBNull = true;
                 }
                 table.BeginLoadData();
                 while (reader.Read())
                 {
-                    DataRow row = table.NewRow();
+                    object[] row = new object[table.Columns.Count];
                     for (int i = 0; i < map.Length; i++)
                     {
-                        if (map[i] != null)
-                            row[map[i]] = reader.IsDBNull(i) ? DBNull.Value : reader.GetValue(i);
+                        if (map[i] < 0)
+                            continue;
+                        row[map[i]] = reader.GetValue(i);
+                        if (row[map[i]] is DBNull)
+                            table.Columns[map[i]].AllowDBNull = true;
                     }
-                    table.Rows.Add(row);
+                    table.LoadDataRow(row, true);
                 }
                 table.EndLoadData();
-                table.AcceptChanges();
             }
             return table;
         }

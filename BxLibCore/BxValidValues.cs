@@ -17,19 +17,11 @@ namespace BxLibCore {
         }
 
         /// <summary>
-        /// Adds a code. The text is looked up as a resource key in BxPPSLocalization; a text that
-        /// is no key (an already localized caption) is kept as given.
+        /// Adds a code (a string or an int, as stored). The text is looked up as a resource key in
+        /// BxPPSLocalization; a text that is no key (an already localized caption) is kept as given.
         /// </summary>
-        protected void Add(string code, string resourceKey) {
-            myValues[code] = L.ResourceManager.GetString(resourceKey) ?? resourceKey;
-        }
-
-        protected void Add(int code, string resourceKey) {
-            myValues[code] = L.ResourceManager.GetString(resourceKey) ?? resourceKey;
-        }
-
         protected void Add(object code, object resourceKey) {
-            myValues[code] = L.ResourceManager.GetString((string)resourceKey) ?? (string)resourceKey;
+            myValues[code] = L.ResourceManager.GetString(resourceKey.ToString()) ?? resourceKey.ToString();
         }
     }
 

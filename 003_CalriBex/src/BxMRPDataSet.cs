@@ -3,7 +3,7 @@ namespace CalriBex
 	using System.Collections.Generic;
 	using System.Data;
 	using BxLibCore;
-	using CalriBex.DataObjects.BxPPSDataObjectSet;
+	using static CalriBex.DataObjects.BxPPSDataObjectSet;
 	
 	/// <summary>
 	/// This data set holds lookups for bill-of-material lines. Each getter fills a cache on the row

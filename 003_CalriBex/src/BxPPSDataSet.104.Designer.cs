@@ -15,12 +15,6 @@ using BxLibCore;
 
 namespace CalriBex {
 #region BxPPSDataSet
-	[Serializable()]
-	[DesignerCategoryAttribute("code")]
-	[ToolboxItem(true)]
-	[XmlSchemaProvider("GetTypedDataSetSchema")]
-	[XmlRootAttribute("BxPPSDataSet")]
-	[HelpKeywordAttribute("vs.data.DataSet")]
 	public partial class BxPPSDataSet : DataSet, BxIDataSet {
 		 [Serializable()]
 		 [XmlSchemaProvider("GetTypedTableSchema")]

@@ -436,8 +436,6 @@ namespace CalriBex {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class SalesQuotations_LinesDataTable : global::System.Data.DataTable, BxPPSDataSet.ISales_LinesDataTable {
             
             private global::System.Data.DataColumn columnU_BXPBxID;

@@ -4,18 +4,10 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TopOrdersLinesForPickerDataTable : global::System.Data.DataTable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TopOrdersLinesForPickerRow AddTopOrdersLinesForPickerRow(string Code, string Name, string T_BXPCsFCT, decimal T_BXPCrMAm, string T_BXPCrncy, string T_BXPCusCd, string T_BXPCusNm, string T_BXPCRfNo, decimal T_BXPDlQty, decimal T_BXPDscPc, int T_BXPSODcE, int T_BXPSOLin, int T_BXPSODcN, System.DateTime T_BXPDueDt, short T_BXPDueTm, string T_BXPItmCd, string T_BXPItmNm, decimal T_BXPLeadT, string T_BXPPrfVn, decimal T_BXPMOrQt, decimal T_BXPOrMul, string T_BXPOrdTy, string T_BXPPlSys, string T_BXPPrcMt, int T_BXPProdDocNum, string T_BXPPrjCd, string T_BXPPrjNm, decimal T_BXPQty, decimal T_BXPOnHan, decimal T_BXPOrdCu, decimal T_BXPOrdVn, System.DateTime T_BXPRdDDt, System.DateTime T_BXPDelDt, string T_BXPStat, int T_BXPSalesDocNum, string T_BXPSelec, decimal T_BXPTPric, decimal T_BXPPrice, string T_BXPUoM, string T_BXPWhse) {

@@ -4,18 +4,11 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class CommonBackOfficeResponseRow : global::System.Data.DataRow, BxLibCore.BxIDataRow {
-            private CommonBackOfficeResponseDataTable tableCommonBackOfficeResponse;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal CommonBackOfficeResponseRow(global::System.Data.DataRowBuilder rb) : 

@@ -2,13 +2,7 @@ namespace CalriBex {
   /// <summary>
   ///Represents a strongly typed in-memory cache of data.
   ///</summary>
-  [global::System.Serializable()]
-  [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-  [global::System.ComponentModel.ToolboxItem(true)]
 #pragma warning disable CA1010 // Generic interface should also be implemented
-  [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-  [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-  [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
   public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
     /// <summary>
     ///Represents strongly named DataRow class.

@@ -6,12 +6,6 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         public partial class JournalEntryLines_PartialForIDX1Row : global::System.Data.DataRow {
             /// SetLine_IDNull represents setting the value of Line_ID to DBNull.

@@ -1,37 +1,6 @@
 namespace CalriBex {
 public partial class BxPPSDataSet : System.Data.DataSet, BxLibCore.BxIDataSet {
     public partial class MaCCCalculatedObjectLineRow : System.Data.DataRow, BxLibCore.BxIDataRow {
-        private MaCCCalculatedObjectLineDataTable tableMaCCCalculatedObjectLine;
-
-		internal decimal T_BXPBPC { get; set; }
-		internal decimal T_BXPBPP { get; set; }
-		internal decimal T_BXPBPQ { get; set; }
-		internal decimal T_BXPCBQ { get; set; }
-		internal string T_BXPCstSc { get; set; }
-		internal decimal T_BXPCycCs { get; set; }
-		internal decimal T_BXPCycCn { get; set; }
-		internal string T_BXPError { get; set; }
-		internal decimal T_BXPFC { get; set; }
-		internal string T_BXPSubTr { get; set; }
-		internal int T_BXPHrchy { get; set; }
-		internal decimal T_BXPIHC { get; set; }
-		internal decimal T_BXPIHP { get; set; }
-		internal decimal T_BXPIHQ { get; set; }
-		internal decimal T_BXPIHR { get; set; }
-		internal string T_BXPIsHdr { get; set; }
-		internal string T_BXPIC { get; set; }
-		internal string T_BXPItmNm { get; set; }
-		internal decimal T_BXPIPOQ { get; set; }
-		internal decimal T_BXPJC { get; set; }
-		internal decimal T_BXPJT { get; set; }
-		internal string T_BXPManOp { get; set; }
-		internal decimal T_BXPMatC { get; set; }
-		internal decimal T_BXPOpC { get; set; }
-		internal decimal T_BXPOQ { get; set; }
-		internal decimal T_BXPOC { get; set; }
-		internal decimal T_BXPOP { get; set; }
-		internal decimal T_BXPP { get; set; }
-		internal int T_BXPPL { get; set; }
 		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void SetT_BXPMatCNull() { this[this.tableMaCCCalculatedObjectLine.T_BXPMatCColumn] = System.Convert.DBNull; }

@@ -8,7 +8,6 @@ namespace CalriBex {
     {
         public partial class ProductionOrderOperationRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow, global::CalriBex.BxPPSDataSet.BoMOrProdOrderOperationRow
         {
-            private ProductionOrderOperationDataTable tableProductionOrderOperation;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal decimal T_BXPCvPSu

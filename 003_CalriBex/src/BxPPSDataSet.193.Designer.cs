@@ -7,12 +7,6 @@ namespace CalriBex
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.ComponentModel.DesignerCategory("code")]
-	[global::System.ComponentModel.Design.HelpKeyword("vs.data.DataSet")]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.Serializable()]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet 
     {
         #region ProductionOrderOperationRow

@@ -278,8 +278,6 @@ namespace CalriBex {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OutsourcingPurchaseDocumentsDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             /// <summary>
             /// Each typed column field is bound by InitClass when the table is built, or by

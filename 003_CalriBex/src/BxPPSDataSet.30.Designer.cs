@@ -145,8 +145,6 @@ namespace CalriBex {
             }
         }
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class JournalEntryDataTable : global::System.Data.DataTable {            
             private global::System.Data.DataColumn columnAdjTran;
             

@@ -570,31 +570,6 @@ namespace CalriBex {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class QualityAssuranceJournalDataTable : global::System.Data.DataTable, global::BxLibCore.BxIUserTable {
-            private global::System.Data.DataColumn columnCode;
-            private global::System.Data.DataColumn columnName;
-            private global::System.Data.DataColumn columnU_BXPAllCd;
-            private global::System.Data.DataColumn columnU_BXPCommt;
-            private global::System.Data.DataColumn columnU_BXPDate;
-            private global::System.Data.DataColumn columnU_BXPDelDE;
-            private global::System.Data.DataColumn columnU_BXPempID;
-            private global::System.Data.DataColumn columnU_BXPInQty;
-            private global::System.Data.DataColumn columnU_BXPInsID;
-            private global::System.Data.DataColumn columnU_BXPITCod;
-            private global::System.Data.DataColumn columnU_BXPJRTyp;
-            private global::System.Data.DataColumn columnU_BXPOPCod;
-            private global::System.Data.DataColumn columnU_BXPPName;
-            private global::System.Data.DataColumn columnU_BXPValue;
-            private global::System.Data.DataColumn columnU_BXPPDCSt;
-            private global::System.Data.DataColumn columnU_BXPPTOPC;
-            private global::System.Data.DataColumn columnU_BXPHDCod;
-            private global::System.Data.DataColumn columnU_BXPQuaCd;
-            private global::System.Data.DataColumn columnU_BXPSerBt;
-            private global::System.Data.DataColumn columnU_BXPTime;
-            private global::System.Data.DataColumn columnU_BXPUserS;
-            private global::System.Data.DataColumn columnU_BXPMaOPC;
-            private global::System.Data.DataColumn columnU_BXPParCd;
-            private global::System.Data.DataColumn columnU_BXPPrOOI;
-            private global::System.Data.DataColumn columnU_BXPWCCd;
             protected global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;
             protected global::System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
             

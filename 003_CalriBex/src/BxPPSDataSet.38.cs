@@ -41,7 +41,7 @@ namespace CalriBex {
                 this.ExtendedProperties.Add("BXTABLENAME", "BXPFRECIPE");
         		/////// ----> SPECIFIC COLUMN ATTRIBUTES
                 /////// U_BXPCanc
-                this.U_BXPCancColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_Canceled);
+                this.U_BXPCancColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_Canceled);
                 this.U_BXPCancColumn.ExtendedProperties.Add("BXATTRID", "Cancelled");
                 // A size of 1 holds a single flag character. BXVVCLASSOBJ below supplies the
                 // allowed yes/no values for it.
@@ -49,14 +49,14 @@ namespace CalriBex {
                 this.U_BXPCancColumn.ExtendedProperties.Add("BXISBOOL", "Y");
                 this.U_BXPCancColumn.ExtendedProperties.Add("BXVVCLASSOBJ", global::BxLibCore.BxYesNo.Me);
                 /////// U_BXPCDate
-                this.U_BXPCDateColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_CreatedDate);
+                this.U_BXPCDateColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_CreatedDate);
                 this.U_BXPCDateColumn.ExtendedProperties.Add("BXATTRID", "CreatedDate");
                 // Dates use an edit size of 8, which is also the size used for the time columns
                 // and the numeric columns.
                 this.U_BXPCDateColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPCDateColumn.ExtendedProperties.Add("BXDBDATE", "Y");
                 /////// U_BXPCTime
-                this.U_BXPCTimeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_CreatedTime);
+                this.U_BXPCTimeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_CreatedTime);
                 this.U_BXPCTimeColumn.ExtendedProperties.Add("BXATTRID", "CreatedTime");
                 this.U_BXPCTimeColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 // Time columns carry BXDBDATE as well as BXISTIME and BXSTTIME, so they are
@@ -66,35 +66,35 @@ namespace CalriBex {
                 this.U_BXPCTimeColumn.ExtendedProperties.Add("BXDBDATE", "Y");
                 this.U_BXPCTimeColumn.ExtendedProperties.Add("BXSTTIME", "Y");
                 /////// T_BXPUOM
-                this.T_BXPUOMColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_InventoryUoM);
+                this.T_BXPUOMColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_InventoryUoM);
                 this.T_BXPUOMColumn.ExtendedProperties.Add("BXATTRID", "InventoryUoM");
                 this.T_BXPUOMColumn.ExtendedProperties.Add("BXEDITSIZE", 100);
                 // BXTRANSIENT is set only on the T_ columns (InventoryUoM, ItemName). The U_
                 // columns never get it in the code shown.
                 this.T_BXPUOMColumn.ExtendedProperties.Add("BXTRANSIENT", "Y");
                 /////// U_BXPItmCd
-                this.U_BXPItmCdColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_FinishedItemCode);
+                this.U_BXPItmCdColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_FinishedItemCode);
                 this.U_BXPItmCdColumn.ExtendedProperties.Add("BXATTRID", "ItemCode");
                 this.U_BXPItmCdColumn.ExtendedProperties.Add("BXEDITSIZE", 50);
                 /////// T_BXPITMNM
-                this.T_BXPITMNMColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_FinishedItemName);
+                this.T_BXPITMNMColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_FinishedItemName);
                 this.T_BXPITMNMColumn.ExtendedProperties.Add("BXATTRID", "ItemName");
                 this.T_BXPITMNMColumn.ExtendedProperties.Add("BXEDITSIZE", 100);
                 this.T_BXPITMNMColumn.ExtendedProperties.Add("BXTRANSIENT", "Y");
                 /////// U_BXPMDate
-                this.U_BXPMDateColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_ModifiedDate);
+                this.U_BXPMDateColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_ModifiedDate);
                 this.U_BXPMDateColumn.ExtendedProperties.Add("BXATTRID", "ModifiedDate");
                 this.U_BXPMDateColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPMDateColumn.ExtendedProperties.Add("BXDBDATE", "Y");
                 /////// U_BXPMTime
-                this.U_BXPMTimeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_ModifiedTime);
+                this.U_BXPMTimeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_ModifiedTime);
                 this.U_BXPMTimeColumn.ExtendedProperties.Add("BXATTRID", "ModifiedTime");
                 this.U_BXPMTimeColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPMTimeColumn.ExtendedProperties.Add("BXISTIME", "Y");
                 this.U_BXPMTimeColumn.ExtendedProperties.Add("BXDBDATE", "Y");
                 this.U_BXPMTimeColumn.ExtendedProperties.Add("BXSTTIME", "Y");
                 /////// U_BXPOMUL
-                this.U_BXPOMULColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_OrderMultiple);
+                this.U_BXPOMULColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_OrderMultiple);
                 this.U_BXPOMULColumn.ExtendedProperties.Add("BXATTRID", "OrderMultipleInProdUoM");
                 this.U_BXPOMULColumn.ExtendedProperties.Add("BXEDITSIZE", 18);
                 // Quantity-like columns pair BXDBFLOAT with a display marker: BXSTQUANTITY here,
@@ -102,13 +102,13 @@ namespace CalriBex {
                 this.U_BXPOMULColumn.ExtendedProperties.Add("BXDBFLOAT", "Y");
                 this.U_BXPOMULColumn.ExtendedProperties.Add("BXSTQUANTITY", "Y");
                 /////// U_BXPQty
-                this.U_BXPQtyColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_Quantity);
+                this.U_BXPQtyColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_Quantity);
                 this.U_BXPQtyColumn.ExtendedProperties.Add("BXATTRID", "Quantity");
                 this.U_BXPQtyColumn.ExtendedProperties.Add("BXEDITSIZE", 18);
                 this.U_BXPQtyColumn.ExtendedProperties.Add("BXDBFLOAT", "Y");
                 this.U_BXPQtyColumn.ExtendedProperties.Add("BXSTQUANTITY", "Y");
                 /////// U_BXPQMOD
-                this.U_BXPQMODColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_QuantityMode);
+                this.U_BXPQMODColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_QuantityMode);
                 this.U_BXPQMODColumn.ExtendedProperties.Add("BXATTRID", "RecipeQuantityMode");
                 this.U_BXPQMODColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPQMODColumn.ExtendedProperties.Add("BXDBNUM", "Y");
@@ -116,25 +116,25 @@ namespace CalriBex {
                 // BxYesNo.Me.
                 this.U_BXPQMODColumn.ExtendedProperties.Add("BXVVCLASSOBJ", global::CalriBex.BxPPSDataSet.VVRecipeQuantityMode.Me);
                 /////// U_BXPRel
-                this.U_BXPRelColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_Released);
+                this.U_BXPRelColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_Released);
                 this.U_BXPRelColumn.ExtendedProperties.Add("BXATTRID", "Released");
                 this.U_BXPRelColumn.ExtendedProperties.Add("BXEDITSIZE", 1);
                 this.U_BXPRelColumn.ExtendedProperties.Add("BXISBOOL", "Y");
                 this.U_BXPRelColumn.ExtendedProperties.Add("BXVVCLASSOBJ", global::BxLibCore.BxYesNo.Me);
                 /////// U_BXPRDate
-                this.U_BXPRDateColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_ReleaseDate);
+                this.U_BXPRDateColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_ReleaseDate);
                 this.U_BXPRDateColumn.ExtendedProperties.Add("BXATTRID", "ReleaseDate");
                 this.U_BXPRDateColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPRDateColumn.ExtendedProperties.Add("BXDBDATE", "Y");
                 /////// U_BXPRTime
-                this.U_BXPRTimeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_ReleaseTime);
+                this.U_BXPRTimeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_ReleaseTime);
                 this.U_BXPRTimeColumn.ExtendedProperties.Add("BXATTRID", "ReleaseTime");
                 this.U_BXPRTimeColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPRTimeColumn.ExtendedProperties.Add("BXISTIME", "Y");
                 this.U_BXPRTimeColumn.ExtendedProperties.Add("BXDBDATE", "Y");
                 this.U_BXPRTimeColumn.ExtendedProperties.Add("BXSTTIME", "Y");
                 /////// U_BXPTLos
-                this.U_BXPTLosColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_TechnologyLoss);
+                this.U_BXPTLosColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_TechnologyLoss);
                 this.U_BXPTLosColumn.ExtendedProperties.Add("BXATTRID", "TechnologyLoss");
                 this.U_BXPTLosColumn.ExtendedProperties.Add("BXEDITSIZE", 18);
                 this.U_BXPTLosColumn.ExtendedProperties.Add("BXDBFLOAT", "Y");
@@ -142,12 +142,12 @@ namespace CalriBex {
                 // uses the same float storage and edit size of 18.
                 this.U_BXPTLosColumn.ExtendedProperties.Add("BXSTPERCENTAGE", "Y");
                 /////// U_BXPUsers
-                this.U_BXPUsersColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_UserCode);
+                this.U_BXPUsersColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_UserCode);
                 this.U_BXPUsersColumn.ExtendedProperties.Add("BXATTRID", "UserSign");
                 this.U_BXPUsersColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPUsersColumn.ExtendedProperties.Add("BXDBNUM", "Y");
                 /////// U_BXPVers
-                this.U_BXPVersColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.BxPPS_DataTable_Recipe_Version);
+                this.U_BXPVersColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", global::BxPPSLocalization.L.BxPPS_DataTable_Recipe_Version);
                 this.U_BXPVersColumn.ExtendedProperties.Add("BXATTRID", "Version");
                 this.U_BXPVersColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 this.U_BXPVersColumn.ExtendedProperties.Add("BXDBNUM", "Y");

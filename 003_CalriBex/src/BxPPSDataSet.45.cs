@@ -7,17 +7,6 @@ namespace CalriBex {
     public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         
         public partial class ShiftChangeReportDataTable : global::System.Data.DataTable {
-            /// <summary>
-            /// Represents the strongly named DataTable class.
-            /// </summary>
-            protected System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;
-            
-            /// <summary>
-            /// Columns collected here are stored in the table's extended properties under
-            /// "BXALTERTABLENEEDED", so readers of that property see this same list instance rather
-            /// than a copy.
-            /// </summary>
-            protected System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
             
             /// <summary>
             /// Runs the base DataTable logic first and then re-raises the change as the typed

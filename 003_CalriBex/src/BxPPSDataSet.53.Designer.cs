@@ -16,20 +16,12 @@ namespace CalriBex
     /// <summary>
     /// Represents a strongly typed in-memory cache of data.
     /// </summary>
-    [Serializable]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("BxPPSDataSet")]
-    [HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : DataSet, BxIDataSet
     {
 
         /// <summary>
         /// Represents the strongly named DataTable class.
         /// </summary>
-        [Serializable]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OperationDelayPrognosisReportDataTable : DataTable
         {
             public List<BxIndexData> Indexes {

@@ -7,12 +7,6 @@ using System.ComponentModel.Design;
 using System.Diagnostics;
 
 namespace CalriBex {
-	[XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[XmlRootAttribute("BxPPSDataSet")]
-    [Serializable()]
-    [ToolboxItem(true)]
-    [DesignerCategoryAttribute("code")]
-    [HelpKeywordAttribute("vs.data.DataSet")]	
 	public partial class BxPPSDataSet : DataSet, BxLibCore.BxIDataSet {
         
         public partial class GoodsIssueRow : System.Data.DataRow {

@@ -263,8 +263,6 @@ namespace CalriBex {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderRecomTopOrderLinesReferenceDataTable : global::System.Data.DataTable, BxLibCore.BxIUserTable {
             
             private global::System.Data.DataColumn columnCode;

@@ -5,12 +5,6 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -18,69 +12,6 @@ namespace CalriBex {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OrderRecomTopOrderLinesReferenceDataTable : global::System.Data.DataTable, BxLibCore.BxIUserTable {
-            private global::System.Data.DataColumn columnCode;
-            private global::System.Data.DataColumn columnName;
-            private global::System.Data.DataColumn columnU_BXPPrRcm;
-            private global::System.Data.DataColumn columnU_BXPBegDt;
-            private global::System.Data.DataColumn columnU_BXPBegTm;
-            private global::System.Data.DataColumn columnU_BXPCrncy;
-            private global::System.Data.DataColumn columnT_BXPCustomCode;
-            private global::System.Data.DataColumn columnU_BXPCusCd;
-            private global::System.Data.DataColumn columnU_BXPCusNm;
-            private global::System.Data.DataColumn columnU_BXPCRfNo;
-            private global::System.Data.DataColumn columnU_BXPDscPc;
-            private global::System.Data.DataColumn columnT_BXPDscPr;
-            private global::System.Data.DataColumn columnT_BXPNmAtC;
-            private global::System.Data.DataColumn columnU_BXPGrpd;
-            private global::System.Data.DataColumn columnT_BXPSelec;
-            private global::System.Data.DataColumn columnU_BXPItmCd;
-            private global::System.Data.DataColumn columnU_BXPItmNm;
-            private global::System.Data.DataColumn columnT_BXPVrDcE;
-            private global::System.Data.DataColumn columnU_BXPMTOSc;
-            private global::System.Data.DataColumn columnU_BXPOrdTy;
-            private global::System.Data.DataColumn columnT_BXPParentCustomCode;
-            private global::System.Data.DataColumn columnU_BXPPWDcE;
-            private global::System.Data.DataColumn columnU_BXPPWDcN;
-            private global::System.Data.DataColumn columnU_BXPParWR;
-            private global::System.Data.DataColumn columnU_BXPPrice;
-            private global::System.Data.DataColumn columnU_BXPWODcE;
-            private global::System.Data.DataColumn columnU_BXPWODcN;
-            private global::System.Data.DataColumn columnU_BXPProj;
-            private global::System.Data.DataColumn columnT_BXPProjN;
-            private global::System.Data.DataColumn columnU_BXPPUDcE;
-            private global::System.Data.DataColumn columnU_BXPPULin;
-            private global::System.Data.DataColumn columnU_BXPPUDcN;
-            private global::System.Data.DataColumn columnU_BXPPQDcE;
-            private global::System.Data.DataColumn columnU_BXPPQLin;
-            private global::System.Data.DataColumn columnU_BXPPQDcN;
-            private global::System.Data.DataColumn columnU_BXPPRDcE;
-            private global::System.Data.DataColumn columnU_BXPPRLin;
-            private global::System.Data.DataColumn columnU_BXPPRDcN;
-            private global::System.Data.DataColumn columnU_BXPQty;
-            private global::System.Data.DataColumn columnU_BXPDocEn;
-            private global::System.Data.DataColumn columnU_BXPRelDt;
-            private global::System.Data.DataColumn columnU_BXPDueDt;
-            private global::System.Data.DataColumn columnU_BXPDueTm;
-            private global::System.Data.DataColumn columnU_BXPStat;
-            private global::System.Data.DataColumn columnT_BXPTopCustomCode;
-            private global::System.Data.DataColumn columnU_BXPSOLin;
-            private global::System.Data.DataColumn columnU_BXPSODcN;
-            private global::System.Data.DataColumn columnU_BXPSOLDt;
-            private global::System.Data.DataColumn columnT_BXPSOLOQ;
-            private global::System.Data.DataColumn columnU_BXPSOLQy;
-            private global::System.Data.DataColumn columnU_BXPTopOrdTy;
-            private global::System.Data.DataColumn columnU_BXPTWDcE;
-            private global::System.Data.DataColumn columnT_BXPProductionDocNumber;
-            private global::System.Data.DataColumn columnU_BXPSODcE;
-            private global::System.Data.DataColumn columnT_BXPSalesDocNumber;
-            private global::System.Data.DataColumn columnU_BXPSQDcE;
-            private global::System.Data.DataColumn columnT_BXPSalQouDocNumber;
-            private global::System.Data.DataColumn columnU_BXPUoM;
-            private global::System.Data.DataColumn columnU_BXPUpdDt;
-            private global::System.Data.DataColumn columnU_BXPUser;
-            private global::System.Data.DataColumn columnU_BXPCrdCd;
-            private global::System.Data.DataColumn columnU_BXPCrdNm;
-            private global::System.Data.DataColumn columnU_BXPWhse;
 			
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn U_BXPDscPcColumn {

@@ -12,12 +12,6 @@ namespace CalriBex {
     /// <summary>
     ///表示一个强类型 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         
         /// <summary>

@@ -455,8 +455,6 @@ namespace CalriBex {
 		/// <summary>
 		///Represents the strongly named DataTable class.
 		///</summary>
-		[global::System.Serializable()]
-		[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
 		public partial class OutsourcingProductionCreationDataTable : global::System.Data.DataTable {
 			
 			private global::System.Data.DataColumn columnCode;

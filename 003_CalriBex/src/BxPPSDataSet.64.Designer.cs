@@ -4,12 +4,6 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         
         /// <summary>
@@ -18,10 +12,6 @@ namespace CalriBex {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OutsourcingProductionCreationDataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn columnCode;
-            
-            private global::System.Data.DataColumn columnName;
             
             private global::System.Data.DataColumn columnT_BXPPrnDN;
             
@@ -83,10 +73,6 @@ namespace CalriBex {
             
             private global::System.Data.DataColumn columnT_BXPQtyPr;
             
-            private global::System.Data.DataColumn columnT_BXPWHCSr;
-            
-            private global::System.Data.DataColumn columnT_BXPWHNSr;
-            
             private global::System.Data.DataColumn columnT_BXPTrfDE;
             
             private global::System.Data.DataColumn columnT_BXPTrfDN;
@@ -94,10 +80,6 @@ namespace CalriBex {
             private global::System.Data.DataColumn columnT_BXPSupCd;
             
             private global::System.Data.DataColumn columnT_BXPSupNm;
-            
-            private global::System.Data.DataColumn columnT_BXPWHCSu;
-            
-            private global::System.Data.DataColumn columnT_BXPWHNSu;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected OutsourcingProductionCreationDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 

@@ -1014,10 +1014,6 @@ namespace CalriBex {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class OrderRecomTopOrderLinesReferenceRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow {
-            /// <summary>
-            /// Cached typed table, so column lookups don't need to cast Table on every access.
-            /// </summary>
-            private OrderRecomTopOrderLinesReferenceDataTable tableOrderRecomTopOrderLinesReference;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal OrderRecomTopOrderLinesReferenceRow(global::System.Data.DataRowBuilder rb) : 

@@ -1109,8 +1109,6 @@ namespace CalriBex {
         public partial class PDCManagingRejectedBatchPDCTransactionsRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow
         {
 
-            private BxPPSDataSet.PDCManagingRejectedBatchPDCTransactionsDataTable tablePDCManagingRejectedBatchPDCTransactions;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal PDCManagingRejectedBatchPDCTransactionsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb)

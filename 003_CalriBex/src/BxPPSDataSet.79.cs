@@ -9,47 +9,6 @@ namespace CalriBex {
         ///</summary>
         public partial class ProductTreeOperationResourceRequirementsRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow
         {
-            
-            /// <summary>
-            /// Table this row belongs to. Every null check resolves its column through this
-            /// reference.
-            /// </summary>
-            private ProductTreeOperationResourceRequirementsDataTable tableProductTreeOperationResourceRequirements;
-            
-            /// <summary>
-            /// Backing values for the public typed properties. The public getters return these only
-            /// when the matching column is not DBNull.
-            /// </summary>
-            internal decimal U_BXPAmnt { get; set; }
-            internal string T_BXPCsUoM { get; set; }
-            internal string T_BXPFtNm { get; set; }
-            internal string U_BXPIsMRs { get; set; }
-            internal string U_BXPNdJob { get; set; }
-            internal string U_BXPNdSet { get; set; }
-            internal string U_BXPNdTdw { get; set; }
-            internal decimal U_BXPJobC { get; set; }
-            internal int U_BXPJbTIT { get; set; }
-            internal decimal U_BXPJobIO { get; set; }
-            internal int U_BXPJobIS { get; set; }
-            internal decimal U_BXPJobV { get; set; }
-            internal string U_BXPOpCod { get; set; }
-            internal string T_BXPPResN { get; set; }
-            internal string U_BXPPrfWC { get; set; }
-            internal int U_BXPResTy { get; set; }
-            internal string U_BXPRowIm { get; set; }
-            internal decimal U_BXPSupCV { get; set; }
-            internal int U_BXPSuTIH { get; set; }
-            internal decimal U_BXPSupTO { get; set; }
-            internal int U_BXPSupSn { get; set; }
-            internal decimal U_BXPSupTV { get; set; }
-            internal decimal U_BXPTearC { get; set; }
-            internal int U_BXPTdTIT { get; set; }
-            internal decimal U_BXPTearO { get; set; }
-            internal int U_BXPTdSn { get; set; }
-            internal decimal U_BXPTearV { get; set; }
-            internal string T_BXPTmUoM { get; set; }
-            internal string U_BXPFeat { get; set; }
-            internal string U_BXPBoMOI { get; set; }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetT_BXPFtNmNull() {
@@ -1224,11 +1183,6 @@ namespace CalriBex {
         ///</summary>
         public partial class ProductTreeOperationSuppliersRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow
         {
-            
-            /// <summary>
-            /// Table this supplier row belongs to.
-            /// </summary>
-            private ProductTreeOperationSuppliersDataTable tableProductTreeOperationSuppliers;
             
             /// <summary>
             /// Public field holding the operation row this supplier belongs to. Nothing in this

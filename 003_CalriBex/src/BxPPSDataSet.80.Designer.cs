@@ -6,19 +6,11 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductionOrderOperationSuppliersDataTable : global::System.Data.DataTable, BxLibCore.BxIUserTable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ProductionOrderOperationSuppliersRow AddProductionOrderOperationSuppliersRow(string Code, string Name, string U_BXPOpCod, decimal U_BXPPlQty, int U_BXPPrODE, int U_BXPPrODN, decimal T_BXPQtyOr, decimal T_BXPQtyQu, decimal T_BXPQtyRc, string U_BXPSupl, string T_BXPSuplN, decimal U_BXPSuplR, string U_BXPPrOOI) {

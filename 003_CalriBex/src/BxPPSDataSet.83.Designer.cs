@@ -8,8 +8,6 @@ namespace CalriBex {
     ///</summary>
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductionOrdersDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnDocEntry;

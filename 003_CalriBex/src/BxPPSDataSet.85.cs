@@ -4,65 +4,11 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class SalesQuotations_LinesRow : global::System.Data.DataRow, global::CalriBex.BxPPSDataSet.ISales_LinesRow {
-            /// <summary>
-            /// Cached owning table; every null test in this row reads its columns through this
-            /// field.
-            /// </summary>
-            private SalesQuotations_LinesDataTable tableSalesQuotations_Lines;
-
-            /// <summary>
-            /// These auto-properties hold the typed values that the interface getters return. The
-            /// interface getters still decide null-ness from the DataRow column, not from these
-            /// properties.
-            /// </summary>
-            internal string U_BXPBxID { get; set; }
-            internal string ConsumeFCT { get; set; }
-            internal decimal OpenCreQty { get; set; }
-            internal string U_BXPCRfNo { get; set; }
-            internal decimal DelivrdQty { get; set; }
-            internal short U_BXPDelTm { get; set; }
-            internal decimal DiscPrcnt { get; set; }
-            internal int DocEntry { get; set; }
-            internal string ItemCode { get; set; }
-            internal int LineNum { get; set; }
-            internal string U_BXPManPl { get; set; }
-            internal System.DateTime U_BXPMRPBDt { get; set; }
-            internal short U_BXPMRPBTm { get; set; }
-            internal System.DateTime U_BXPMRPEDt { get; set; }
-            internal short U_BXPMRPETm { get; set; }
-            internal string U_BXPMRPMrk { get; set; }
-            internal string U_BXPMTOSc { get; set; }
-            internal decimal NumPerMsr { get; set; }
-            internal decimal OpenQty { get; set; }
-            internal string Currency { get; set; }
-            internal int U_BXPPrODE { get; set; }
-            internal int U_BXPPrODN { get; set; }
-            internal string Project { get; set; }
-            internal int U_BXPPuODE { get; set; }
-            internal int U_BXPPuODN { get; set; }
-            internal int U_BXPPuOLN { get; set; }
-            internal decimal Quantity { get; set; }
-            internal System.DateTime U_BXPRdDDt { get; set; }
-            internal short U_BXPRdDTm { get; set; }
-            internal System.DateTime ShipDate { get; set; }
-            internal string LineStatus { get; set; }
-            internal decimal LineTotal { get; set; }
-            internal string TreeType { get; set; }
-            internal string unitMsr { get; set; }
-            internal decimal Price { get; set; }
-            internal int VisOrder { get; set; }
-            internal string WhsCode { get; set; }
             
             /// <summary>
             /// The null checks and setters below use the row's DataColumn directly, so they reflect

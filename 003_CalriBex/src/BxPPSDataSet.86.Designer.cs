@@ -2,37 +2,11 @@ namespace CalriBex {
     using System;
     
     
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet
         , BxLibCore.BxIDataSet
     {
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ProductionOrdersDataTable : global::System.Data.DataTable {
-            protected System.Collections.Generic.List< BxLibCore.BxIndexData > myIndexes;
-            public global::System.Data.DataColumn OriginEntrySBOColumn {
-                get {
-                    return this.columnOriginEntrySBO;
-                }
-            }
-            
-            public global::System.Data.DataColumn TopOrderDocLineColumn {
-                get {
-                    return this.columnTopOrderDocLine;
-                }
-            }
-            
-            public global::System.Data.DataColumn TopOrderTypeColumn {
-                get {
-                    return this.columnTopOrderType;
-                }
-            }
             
             public System.Collections.Generic.List< BxLibCore.BxIndexData > Indexes {
                 get {
@@ -54,7 +28,6 @@ namespace CalriBex {
                 }
             }
             
-            protected System.Collections.Generic.List< System.Data.DataColumn > myAlterTableNeededColumns;
 			public System.Collections.Generic.List< System.Data.DataColumn > AlterTableNeededColumns {
                 get {
                     if ( myAlterTableNeededColumns == null ) {

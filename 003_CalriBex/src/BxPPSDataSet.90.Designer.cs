@@ -12,42 +12,6 @@ namespace CalriBex {
         ///</summary>
         public partial class ProductTreeOperationParametersDataTable : global::System.Data.DataTable, BxLibCore.BxIUserTable {
             
-            private global::System.Data.DataColumn columnCode;
-            
-            private global::System.Data.DataColumn columnName;
-            
-            private global::System.Data.DataColumn columnU_BXPDfVal;
-            
-            private global::System.Data.DataColumn columnU_BXPIsDel;
-            
-            private global::System.Data.DataColumn columnU_BXPMaxVa;
-            
-            private global::System.Data.DataColumn columnU_BXPMinVa;
-            
-            private global::System.Data.DataColumn columnU_BXPNR;
-            
-            private global::System.Data.DataColumn columnU_BXPOpCod;
-            
-            private global::System.Data.DataColumn columnU_BXPPName;
-            
-            private global::System.Data.DataColumn columnU_BXPPDC;
-            
-            private global::System.Data.DataColumn columnU_BXPPDCMa;
-            
-            private global::System.Data.DataColumn columnU_BXPPTOOI;
-            
-            private global::System.Data.DataColumn columnU_BXPQA;
-            
-            private global::System.Data.DataColumn columnU_BXPQAMan;
-
-            private global::System.Data.DataColumn columnT_BXPUoM;
-
-            private global::System.Data.DataColumn columnU_BXPVVal;
-
-            private global::System.Data.DataColumn columnT_BXPVTypE;
-
-            private global::System.Data.DataColumn columnU_BXPType;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProductTreeOperationParametersDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;

@@ -21,69 +21,6 @@ namespace CalriBex {
         ///</summary>
         public partial class ProductTreeOperationResourceRequirementsDataTable : global::System.Data.DataTable, global::BxLibCore.BxIUserTable
         {    
-            private global::System.Data.DataColumn columnCode;
-        
-            private global::System.Data.DataColumn columnName;
-            
-            private global::System.Data.DataColumn columnU_BXPAmnt;
-            
-            private global::System.Data.DataColumn columnT_BXPCsUoM;
-            
-            private global::System.Data.DataColumn columnT_BXPFtNm;
-            
-            private global::System.Data.DataColumn columnU_BXPIsMRs;
-            
-            private global::System.Data.DataColumn columnU_BXPNdJob;
-            
-            private global::System.Data.DataColumn columnU_BXPNdSet;
-            
-            private global::System.Data.DataColumn columnU_BXPNdTdw;
-            
-            private global::System.Data.DataColumn columnU_BXPJobC;
-            
-            private global::System.Data.DataColumn columnU_BXPJbTIT;
-            
-            private global::System.Data.DataColumn columnU_BXPJobIO;
-            
-            private global::System.Data.DataColumn columnU_BXPJobIS;
-            
-            private global::System.Data.DataColumn columnU_BXPJobV;
-            
-            private global::System.Data.DataColumn columnU_BXPOpCod;
-            
-            private global::System.Data.DataColumn columnT_BXPPResN;
-            
-            private global::System.Data.DataColumn columnU_BXPPrfWC;
-            
-            private global::System.Data.DataColumn columnU_BXPResTy;
-            
-            private global::System.Data.DataColumn columnU_BXPRowIm;
-            
-            private global::System.Data.DataColumn columnU_BXPSupCV;
-            
-            private global::System.Data.DataColumn columnU_BXPSuTIH;
-            
-            private global::System.Data.DataColumn columnU_BXPSupTO;
-            
-            private global::System.Data.DataColumn columnU_BXPSupSn;
-            
-            private global::System.Data.DataColumn columnU_BXPSupTV;
-            
-            private global::System.Data.DataColumn columnU_BXPTearC;
-            
-            private global::System.Data.DataColumn columnU_BXPTdTIT;
-            
-            private global::System.Data.DataColumn columnU_BXPTearO;
-            
-            private global::System.Data.DataColumn columnU_BXPTdSn;
-            
-            private global::System.Data.DataColumn columnU_BXPTearV;
-            
-            private global::System.Data.DataColumn columnT_BXPTmUoM;
-            
-            private global::System.Data.DataColumn columnU_BXPFeat;
-            
-            private global::System.Data.DataColumn columnU_BXPBoMOI;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected virtual void InitClass()

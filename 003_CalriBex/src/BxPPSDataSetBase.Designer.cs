@@ -1,15 +1,7 @@
 namespace CalriBex {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
 
         public partial class FPComponentAndMaterialReportRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow {
-            
-            private global::CalriBex.BxPPSDataSet.FPComponentAndMaterialReportDataTable tableFPComponentAndMaterialReport;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal FPComponentAndMaterialReportRow(global::System.Data.DataRowBuilder rb) : 

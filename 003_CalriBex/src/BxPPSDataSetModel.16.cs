@@ -4,12 +4,6 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSetModel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSetModel : global::System.Data.DataSet {
         
         
@@ -17,13 +11,6 @@ namespace CalriBex {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class ItemsRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// Typed table whose column objects every accessor below passes to the row indexer. If
-            /// it is null, each call throws NullReferenceException. A column object from a
-            /// different table makes the indexer throw ArgumentException instead.
-            /// </summary>
-            private ItemsDataTable tableItems;
 
             /// <summary>
             /// Clears HasBatchNumber2 through the ordinary indexer, so ColumnChanging and

@@ -1,13 +1,5 @@
 namespace CalriBex {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSetModel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSetModel : global::System.Data.DataSet {
-            [global::System.Serializable()]
-            [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
             public partial class CalcResStructCostTypeDataTable : global::System.Data.DataTable {
                 /// <summary>
                 /// The base handlers run first, so untyped RowChanging subscribers see the change

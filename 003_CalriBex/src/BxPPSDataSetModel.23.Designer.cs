@@ -4,18 +4,10 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BxPPSDataSetModel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSetModel : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PDCBookingDataTable : global::System.Data.DataTable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PDCBookingRow AddPDCBookingRow(string Code, string Name, string AllocationCode, System.DateTime BackgroundProcessDate, short BackgroundProcessTime, int BinLocation, string BinLocationName, string Comment, decimal CompletedQuantity, decimal ConvertedMachineDuration, decimal ConvertedPersonDuration, int EmployeeID, string EmployeeName, string EmployeePicture, string HasEmployeePicture, System.DateTime InventoryProcessDate, string InventoryProcessError, int InventoryProcessRetryNumber, int InventoryProcessState, short InventoryProcessTime, string IsApproved, string IsOrphan, string IsTordeniaManagedWarehouse, string IsRejected, string IsUndone, decimal MachineDuration, string MainProductCode, string NeedsApproval, string OperationCode, decimal OperationCompletedQuantityPercent, decimal OperationDuration, short OperationFinishTime, string OperationName, short OperationStartTime, string OriginalBooking, decimal PersonDuration, int PostingCode, System.DateTime PostingDate, short PostingTime, int PreviousPostingCode, System.DateTime PreviousPostingDate, short PreviousPostingTime, int ProductionOrderDocEntry, int ProductionOrderDocLine, int ProductionOrderDocNum, string ProductionOrderID, string ReasonName, decimal RejectedQuantity, string TimeUoM, string UndoComment, System.DateTime UndoDate, short UndoTime, int UndoUser, string WorkCenterName, string ProductionOrderOperationID, string ReasonCode, string WorkCenter) {

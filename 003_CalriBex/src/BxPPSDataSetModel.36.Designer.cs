@@ -1,11 +1,5 @@
 namespace CalriBex {
 
-    [global::System.Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("BxPPSDataSetModel")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSetModel : global::System.Data.DataSet {
  
         [global::System.Serializable()]

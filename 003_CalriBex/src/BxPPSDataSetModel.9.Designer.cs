@@ -2,12 +2,6 @@ namespace CalriBex {
     using System;
     
     
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("BxPPSDataSetModel")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BxPPSDataSetModel : System.Data.DataSet {
         public partial class GoodsReceiptDataTable : System.Data.DataTable {
             [System.Diagnostics.DebuggerNonUserCode()]

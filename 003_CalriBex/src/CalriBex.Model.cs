@@ -8,13 +8,6 @@ namespace CalriBex {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class ProductionOrdersRow : global::System.Data.DataRow {
-            /// <summary>
-            /// Every accessor below looks up its column through this table reference rather than by
-            /// name or index, so it must point at the owning ProductionOrders table before any
-            /// property is read or written. Otherwise each access fails with a null reference
-            /// instead of a typed-data error.
-            /// </summary>
-            private global::CalriBex.BxPPSDataSetModel.ProductionOrdersDataTable tableProductionOrders;
 
             /// <summary>
             /// DebuggerNonUserCode makes the debugger step over these accessors by default.

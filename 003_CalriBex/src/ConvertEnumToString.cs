@@ -5,12 +5,13 @@ namespace CalriBex
     /// </summary>
     public enum FPAllocationStatus
     {
-    	Past, Actual, Planned, PlannedNotStarted
+    	Past, Actual, Planned, PlannedNotStarted,
+    	Scheduled, Released, Executing, Finished, Inactive, Running, IncompleteMaterialist, CompletelyMaterialist
     }
 
     public enum FPAssemblyLineStatus
     {
-    	Working, NotWorking, Malfunction
+    	Working, NotWorking, Malfunction, Stopped, LoginFailed
     }
 
     public enum FPMessageType

@@ -6,7 +6,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ObneTecDataSet : System.Data.DataSet, BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : System.Data.DataSet, BxLibCore.BxIDataSet {
         
         public partial class PurchaseOrdersDataTable : System.Data.DataTable {
             
@@ -227,7 +227,7 @@ namespace CalriBex {
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                ObneTecDataSet ds = new ObneTecDataSet();
+                BxPPSDataSet ds = new BxPPSDataSet();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
                 any1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 any1.MinOccurs = new decimal(0);
@@ -441,7 +441,7 @@ namespace CalriBex {
                 DocStatusColumn.ExtendedProperties.Add("BXATTRID", "DocStatus");
                 DocStatusColumn.ExtendedProperties.Add("BXEDITSIZE", 100);
                 DocStatusColumn.ExtendedProperties.Add("SBOFIELD", "Y");
-                DocStatusColumn.ExtendedProperties.Add("BXVVCLASSOBJ", ObneTecDataSet.VVPurchaseOrderStatus.Me);
+                DocStatusColumn.ExtendedProperties.Add("BXVVCLASSOBJ", BxPPSDataSet.VVPurchaseOrderStatus.Me);
 
                 NumAtCardColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
                 NumAtCardColumn.ExtendedProperties.Add("BXATTRID", "NumAtCard");
@@ -464,7 +464,7 @@ namespace CalriBex {
                 U_BXPStateColumn.ExtendedProperties.Add("BXATTRID", "State");
                 U_BXPStateColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
                 U_BXPStateColumn.ExtendedProperties.Add("BXDBNUM", "Y");
-                U_BXPStateColumn.ExtendedProperties.Add("BXVVCLASSOBJ", ObneTecDataSet.VVProductionOrderCreateState.Me);
+                U_BXPStateColumn.ExtendedProperties.Add("BXVVCLASSOBJ", BxPPSDataSet.VVProductionOrderCreateState.Me);
 
             }
 
@@ -491,7 +491,7 @@ namespace CalriBex {
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class PurchaseOrders_LinesDataTable : System.Data.DataTable, ObneTecDataSet.IPurchaseLinesTable {
+        public partial class PurchaseOrders_LinesDataTable : System.Data.DataTable, BxPPSDataSet.IPurchaseLinesTable {
             
             private System.Data.DataColumn columnBaseEntry;
             

@@ -4,7 +4,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ObneTecDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -68,7 +68,7 @@ namespace CalriBex {
                 // VVOperationResourceType.
                 this.T_BXPResTyColumn.ExtendedProperties.Add("BXDBNUM", "Y");
                 this.T_BXPResTyColumn.ExtendedProperties.Add("BXTRANSIENT", "Y");
-                this.T_BXPResTyColumn.ExtendedProperties.Add("BXVVCLASSOBJ", ObneTecDataSet.VVOperationResourceType.Me);
+                this.T_BXPResTyColumn.ExtendedProperties.Add("BXVVCLASSOBJ", BxPPSDataSet.VVOperationResourceType.Me);
             }
 
             /// <summary>
@@ -483,7 +483,7 @@ namespace CalriBex {
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
-                ObneTecDataSet ds = new ObneTecDataSet();
+                BxPPSDataSet ds = new BxPPSDataSet();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
                 any1.Namespace = "http://www.w3.org/2001/XMLSchema";
                 any1.MinOccurs = new decimal(0);

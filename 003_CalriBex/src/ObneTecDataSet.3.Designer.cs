@@ -4,13 +4,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ObneTecDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ObneTecDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -163,7 +157,7 @@ namespace CalriBex {
                 this.T_BXPPuQStColumn.ExtendedProperties.Add("BXATTRID", "PurchaseQuotationStatus");
                 this.T_BXPPuQStColumn.ExtendedProperties.Add("BXEDITSIZE", 100);
                 this.T_BXPPuQStColumn.ExtendedProperties.Add("BXTRANSIENT", "Y");
-                this.T_BXPPuQStColumn.ExtendedProperties.Add("BXVVCLASSOBJ", global::CalriBex.ObneTecDataSet.VVPurchaseOrderStatus.Me);
+                this.T_BXPPuQStColumn.ExtendedProperties.Add("BXVVCLASSOBJ", global::CalriBex.BxPPSDataSet.VVPurchaseOrderStatus.Me);
                 this.U_BXPQtyQtColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
                 this.U_BXPQtyQtColumn.ExtendedProperties.Add("BXATTRID", "QuantityQuoted");
                 this.U_BXPQtyQtColumn.ExtendedProperties.Add("BXEDITSIZE", 18);

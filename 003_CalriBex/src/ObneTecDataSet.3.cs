@@ -4,7 +4,7 @@ using System.Data;
 using BxLibCore;
 
 namespace CalriBex {
-partial class ObneTecDataSet {
+partial class BxPPSDataSet {
     /// <summary>
     /// 생산관리.예약 행
     /// </summary>

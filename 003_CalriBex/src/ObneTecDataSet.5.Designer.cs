@@ -4,7 +4,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ObneTecDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet  {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet  {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -270,11 +270,11 @@ namespace CalriBex {
                 }
             }
             
-            public ObneTecDataSet.VVReceiptFromProductionTransactionTypeEnum TransactionTypeSBO {
+            public BxPPSDataSet.VVReceiptFromProductionTransactionTypeEnum TransactionTypeSBO {
                 get {
-                    return ObneTecDataSet.VVReceiptFromProductionTransactionType.ToEnum(this.TranType);
+                    return BxPPSDataSet.VVReceiptFromProductionTransactionType.ToEnum(this.TranType);
                 }
-                set {this.TranType = ObneTecDataSet.VVReceiptFromProductionTransactionType.ToString(value);}
+                set {this.TranType = BxPPSDataSet.VVReceiptFromProductionTransactionType.ToString(value);}
             }
             
             public bool IsTransactionTypeSBONull() {

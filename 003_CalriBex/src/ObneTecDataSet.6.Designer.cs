@@ -1,5 +1,5 @@
 namespace CalriBex {
-    public partial class ObneTecDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         public partial class PDCBinLocationRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow {
             global::System.Data.DataRowState global::BxLibCore.BxIDataRow.RowState { get { return this.RowState; } }
 

@@ -1,12 +1,6 @@
 namespace CalriBex {
     using System;
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ObneTecDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ObneTecDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         public partial class PDCManagingRejectedBatchPDCTransactionsRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow {
             public bool IsTimeTransEmpty() {
                 try {

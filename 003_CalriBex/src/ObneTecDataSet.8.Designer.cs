@@ -4,7 +4,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ObneTecDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -107,7 +107,7 @@ namespace CalriBex {
                 }
             }
 
-            public ObneTecDataSet.VVPurchaseOrderStatusEnum PurchaseOrderStatusTrans {
+            public BxPPSDataSet.VVPurchaseOrderStatusEnum PurchaseOrderStatusTrans {
                 get {
                     return VVPurchaseOrderStatus.ToEnum(this.T_BXPPuOSt);
                 }
@@ -721,7 +721,7 @@ namespace CalriBex {
                 }
             }
 
-            public ObneTecDataSet.VVBOMRowTypeEnum RowType {
+            public BxPPSDataSet.VVBOMRowTypeEnum RowType {
                 get {
                     return VVBOMRowType.ToEnum(this.U_BXPRowTy);
                 }

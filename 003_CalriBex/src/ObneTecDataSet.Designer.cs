@@ -2,13 +2,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ObneTecDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ObneTecDataSet : global::System.Data.DataSet, BelvoTor.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>

@@ -9,7 +9,7 @@ namespace CalriBex {
     using System.Diagnostics;
     using System.ComponentModel;
     
-    public partial class ObneTecDataSet : DataSet, BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : DataSet, BxLibCore.BxIDataSet {
         
         public partial class MRPScenarioDataTable : DataTable {
             
@@ -345,7 +345,7 @@ namespace CalriBex {
             public static XmlSchemaComplexType GetTypedTableSchema(XmlSchemaSet xs) {
                 XmlSchemaComplexType type = new XmlSchemaComplexType();
                 XmlSchemaSequence sequence = new XmlSchemaSequence();
-                ObneTecDataSet ds = new ObneTecDataSet();
+                BxPPSDataSet ds = new BxPPSDataSet();
                 // The first wildcard allows zero or more elements from the XML Schema namespace,
                 // meaning an inline schema.
                 XmlSchemaAny any1 = new XmlSchemaAny();

@@ -4,7 +4,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ObneTecDataSetModel : global::System.Data.DataSet {
+    public partial class BxPPSDataSetModel : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -137,12 +137,12 @@ namespace CalriBex {
         ///</summary>
         public class ARInvoices_LinesRow : global::System.Data.DataRow {
             
-            private ObneTecDataSetModel.ARInvoices_LinesDataTable tableARInvoices_Lines;
+            private BxPPSDataSetModel.ARInvoices_LinesDataTable tableARInvoices_Lines;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ARInvoices_LinesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableARInvoices_Lines = ((ObneTecDataSetModel.ARInvoices_LinesDataTable)(this.Table));
+                this.tableARInvoices_Lines = ((BxPPSDataSetModel.ARInvoices_LinesDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -501,12 +501,12 @@ namespace CalriBex {
         ///</summary>
         public partial class AttendanceLogRow : global::System.Data.DataRow {
             
-            private ObneTecDataSetModel.AttendanceLogDataTable tableAttendanceLog;
+            private BxPPSDataSetModel.AttendanceLogDataTable tableAttendanceLog;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AttendanceLogRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableAttendanceLog = ((ObneTecDataSetModel.AttendanceLogDataTable)(this.Table));
+                this.tableAttendanceLog = ((BxPPSDataSetModel.AttendanceLogDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2,7 +2,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ObneTecDataSetModel : global::System.Data.DataSet {
+    public partial class BxPPSDataSetModel : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -453,8 +453,6 @@ namespace CalriBex {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class ProductionOrderOperationParametersRow : global::System.Data.DataRow {
-
-            private ProductionOrderOperationParametersDataTable tableProductionOrderOperationParameters;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ProductionOrderOperationParametersRow(global::System.Data.DataRowBuilder rb) : 

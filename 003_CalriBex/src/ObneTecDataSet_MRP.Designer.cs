@@ -4,13 +4,7 @@ namespace CalriBex {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ObneTecDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    public partial class ObneTecDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+    public partial class BxPPSDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
     
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -21,14 +15,14 @@ namespace CalriBex {
             /// <summary>
             /// Property TraceTypeTrans (LocalizedEnum).
             /// </summary>
-            public ObneTecDataSet.VVMRPDebugTraceTypeEnum TraceTypeTrans {
+            public BxPPSDataSet.VVMRPDebugTraceTypeEnum TraceTypeTrans {
                 get {
                     // Get the current value.
-                    return ObneTecDataSet.VVMRPDebugTraceType.ToEnum(T_BXPTRTyp);
+                    return BxPPSDataSet.VVMRPDebugTraceType.ToEnum(T_BXPTRTyp);
                 }
                 set {
                     // Handle standard case.
-                    T_BXPTRTyp = ObneTecDataSet.VVMRPDebugTraceType.ToInt(value);
+                    T_BXPTRTyp = BxPPSDataSet.VVMRPDebugTraceType.ToInt(value);
                 }
             }
             #endregion
@@ -346,14 +340,14 @@ namespace CalriBex {
                 }
             }
 
-            public ObneTecDataSet.VVMRPErrorEntryTypeEnum TypeTrans {
+            public BxPPSDataSet.VVMRPErrorEntryTypeEnum TypeTrans {
                 get {
                     // Get the current value.
-                    return ObneTecDataSet.VVMRPErrorEntryType.ToEnum(T_BXPType);
+                    return BxPPSDataSet.VVMRPErrorEntryType.ToEnum(T_BXPType);
                 }
                 set {
                     // Handle standard case.
-                    T_BXPType = ObneTecDataSet.VVMRPErrorEntryType.ToInt(value);
+                    T_BXPType = BxPPSDataSet.VVMRPErrorEntryType.ToInt(value);
                 }
             }
             #endregion

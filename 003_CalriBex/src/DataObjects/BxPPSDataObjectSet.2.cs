@@ -2,7 +2,7 @@ using System ;
 using System.Collections.Generic ;
 
 using BxLibCore ;
-using BxPPSDataSet ;
+using static CalriBex.BxPPSDataSet ;
 
 namespace CalriBex.DataObjects {
   public partial class BxPPSDataObjectSet : BxDataObjectSet {

@@ -532,7 +532,7 @@ namespace CalriBex.DataObjects
         /// This is a cost schema header. It is exposed to schema code through IMaCCSchemaRow, which
         /// gives a line count and indexed access to Lines.
         /// </summary>
-        public class MaCCCostSchemaObjectRow : BxDataObjectRow<BxPPSDataSet.MaCCCostSchemaRow>, IMaCCSchemaRow, BxIDataRow
+        public class MaCCCostSchemaObjectRow : BxDataObjectRow<BxPPSDataSet.MaCCCostSchemaRow>, IMaCCSchemaRow, BxLibCore.BxIDataRow
         {
             public string Code;
             public string Name;
@@ -589,7 +589,7 @@ namespace CalriBex.DataObjects
             /// The explicit BxIDataRow members read and write the same public Code and Name fields,
             /// so both views always agree.
             /// </summary>
-            string BxIDataRow.Code
+            string BxLibCore.BxIDataRow.Code
             {
                 get
                 {
@@ -601,7 +601,7 @@ namespace CalriBex.DataObjects
                 }
             }
 
-            string BxIDataRow.Name
+            string BxLibCore.BxIDataRow.Name
             {
                 get
                 {
@@ -693,7 +693,7 @@ namespace CalriBex.DataObjects
         #endregion MaCCCostSchemaLineObjectList
 
         #region MaCCCostSchemaLineObjectRow
-        public partial class MaCCCostSchemaLineObjectRow : BxDataObjectRow<BxPPSDataSet.MaCCCostSchemaLineRow>, IMaCCSchemaLineRow, BxIDataRow
+        public partial class MaCCCostSchemaLineObjectRow : BxDataObjectRow<BxPPSDataSet.MaCCCostSchemaLineRow>, IMaCCSchemaLineRow, BxLibCore.BxIDataRow
         {
             public string Code;
             public string Name;

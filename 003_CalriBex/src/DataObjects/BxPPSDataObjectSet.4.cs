@@ -6,7 +6,7 @@ namespace CalriBex.DataObjects
 
     public partial class BxPPSDataObjectSet : BxLibCore.BxDataObjectSet
     {
-        public partial class MaCCCostSchemaLineObjectRow : BxLibCore.BxDataObjectRow<BxPPSDataSet.MaCCCostSchemaLineRow>, IMaCCSchemaLineRow, BxIDataRow
+        public partial class MaCCCostSchemaLineObjectRow : BxLibCore.BxDataObjectRow<BxPPSDataSet.MaCCCostSchemaLineRow>, IMaCCSchemaLineRow, BxLibCore.BxIDataRow
         {
             /// <summary>
             /// Copies every column of the data row into the fields. Any column added to the line
@@ -138,13 +138,13 @@ namespace CalriBex.DataObjects
             /// Code and Name pass straight through to the public fields, so setting them through
             /// the interface changes the same values.
             /// </summary>
-            string BxPPSDataObjectSet.BxIDataRow.Code
+            string BxLibCore.BxIDataRow.Code
             {
                 get { return this.Code; }
                 set { this.Code = value; }
             }
 
-            string BxPPSDataObjectSet.BxIDataRow.Name
+            string BxLibCore.BxIDataRow.Name
             {
                 get { return this.Name; }
                 set { this.Name = value; }
@@ -286,7 +286,7 @@ namespace CalriBex.DataObjects
             }
         }
 
-        public class MaCCPriceSchemaObjectRow : BxLibCore.BxDataObjectRow<BxPPSDataSet.MaCCPriceSchemaRow>, IMaCCSchemaRow, BxIDataRow
+        public class MaCCPriceSchemaObjectRow : BxLibCore.BxDataObjectRow<BxPPSDataSet.MaCCPriceSchemaRow>, IMaCCSchemaRow, BxLibCore.BxIDataRow
         {
             public string Code;
 
@@ -335,13 +335,13 @@ namespace CalriBex.DataObjects
                 set { this.myRowState = value; }
             }
 
-            string BxPPSDataObjectSet.BxIDataRow.Code
+            string BxLibCore.BxIDataRow.Code
             {
                 get { return this.Code; }
                 set { this.Code = value; }
             }
 
-            string BxPPSDataObjectSet.BxIDataRow.Name
+            string BxLibCore.BxIDataRow.Name
             {
                 get { return this.Name; }
                 set { this.Name = value; }
@@ -427,7 +427,7 @@ namespace CalriBex.DataObjects
             }
         }
 
-        public class MaCCPriceSchemaLineObjectRow : BxLibCore.BxDataObjectRow<BxPPSDataSet.MaCCPriceSchemaLineRow>, IMaCCSchemaLineRow, BxIDataRow
+        public class MaCCPriceSchemaLineObjectRow : BxLibCore.BxDataObjectRow<BxPPSDataSet.MaCCPriceSchemaLineRow>, IMaCCSchemaLineRow, BxLibCore.BxIDataRow
         {
             public string Code;
 
@@ -522,13 +522,13 @@ namespace CalriBex.DataObjects
                 set { this.myRowState = value; }
             }
 
-            string BxPPSDataObjectSet.BxIDataRow.Code
+            string BxLibCore.BxIDataRow.Code
             {
                 get { return this.Code; }
                 set { this.Code = value; }
             }
 
-            string BxPPSDataObjectSet.BxIDataRow.Name
+            string BxLibCore.BxIDataRow.Name
             {
                 get { return this.Name; }
                 set { this.Name = value; }

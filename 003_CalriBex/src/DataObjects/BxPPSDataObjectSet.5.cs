@@ -12,7 +12,7 @@ using BxLibCore;
 using BxPPSLocalization;
 
 
-using static BxPPSDataSet;
+using static CalriBex.BxPPSDataSet;
 #endregion
 
 #pragma warning disable 1591

@@ -1,7 +1,7 @@
 #pragma warning disable 0108
 
 using BxLibCore;
-using static BxPPSDataSet;
+using static CalriBex.BxPPSDataSet;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -281,7 +281,7 @@ namespace CalriBex.DataObjects {
 
 		}
 
-		public class ProductTreeOperationSuppliersObjectRow : BxDataObjectRow<ProductTreeOperationSuppliersRow>, BxIDataRow {
+		public class ProductTreeOperationSuppliersObjectRow : BxDataObjectRow<ProductTreeOperationSuppliersRow>, BxLibCore.BxIDataRow {
 
 			public string Code;
 			public string Name;
@@ -337,8 +337,8 @@ namespace CalriBex.DataObjects {
             /// This explicit implementation exposes the public Code and Name fields through
             /// BxIDataRow.
             /// </summary>
-            string BxIDataRow.Code { get { return Code; } set { Code = value; } }
-            string BxIDataRow.Name { get { return Name; } set { Name = value; } }
+            string BxLibCore.BxIDataRow.Code { get { return Code; } set { Code = value; } }
+            string BxLibCore.BxIDataRow.Name { get { return Name; } set { Name = value; } }
         }
 
         public class ProductTreesObjectList : BxDataObjectList<ProductTreesRow> {

@@ -402,7 +402,7 @@ namespace CalriBex.DataObjects
             string Name { get; set; }
         }
 
-        public interface IMaCCSchemaRow : BxIDataRow
+        public interface IMaCCSchemaRow : BxLibCore.BxIDataRow
         {
             /// <summary>
             /// The valid indexes for Line are 0 through LineCount - 1, going by the usual count
@@ -413,7 +413,7 @@ namespace CalriBex.DataObjects
             IMaCCSchemaLineRow Line(int index);
         }
 
-        public interface IMaCCSchemaLineRow : BxIDataRow
+        public interface IMaCCSchemaLineRow : BxLibCore.BxIDataRow
         {
             string LineID { get; }
             string Formula { get; }

@@ -13,8 +13,8 @@ namespace CalriBex.DataObjects
         /// reads that interface can use this object in place of a data row.
         /// </summary>
         public class ProductionOrderOperationObjectRow 
-            : global::BxLibCore.BxDataObjectRow<global::BxPPSDataSet.ProductionOrderOperationRow>
-            , global::BxPPSDataSet.BoMOrProdOrderOperationRow
+            : global::BxLibCore.BxDataObjectRow<global::CalriBex.BxPPSDataSet.ProductionOrderOperationRow>
+            , global::CalriBex.BxPPSDataSet.BoMOrProdOrderOperationRow
         {
             public string Code;
             public string Name;
@@ -136,14 +136,14 @@ namespace CalriBex.DataObjects
             /// Null means the parameters were not loaded. The save methods then leave
             /// row.Parameters as it is rather than clearing it.
             /// </summary>
-            public global::BxPPSDataSet.ProductionOrderOperationParametersDataTable Parameters;
+            public global::CalriBex.BxPPSDataSet.ProductionOrderOperationParametersDataTable Parameters;
             /// <summary>
             /// Null or empty means no supplier lines are known.
             /// TotalInHouseAndOutsourcedQuantityTrans then counts only InHouseQuantity.
             /// </summary>
             public ProductionOrderOperationSuppliersObjectList Suppliers;
             public ProductionOrderOperationResourceRequirementsObjectList ResourceRequirements;
-            public global::BxPPSDataSet.PurchaseOrderLineExtensionDataTable PurchaseOrders;
+            public global::CalriBex.BxPPSDataSet.PurchaseOrderLineExtensionDataTable PurchaseOrders;
 
             public bool IsEditableTrans;
             /// <summary>
@@ -152,19 +152,19 @@ namespace CalriBex.DataObjects
             /// </summary>
             public MaCCCostAmountObjectList CostAmounts;
             
-            public global::BxPPSDataSet.VVOperationBreakTypeEnum OperationBreak
+            public global::CalriBex.BxPPSDataSet.VVOperationBreakTypeEnum OperationBreak
             {
                 // A plain cast: a stored number with no matching enum member comes back as an
                 // unnamed enum value and is not rejected.
-                get { return (global::BxPPSDataSet.VVOperationBreakTypeEnum)myOperationBreak; }
+                get { return (global::CalriBex.BxPPSDataSet.VVOperationBreakTypeEnum)myOperationBreak; }
                 set { myOperationBreak = (sbyte)value; }
             }
 
-            public global::BxPPSDataSet.VVOperationLineStateEnum State
+            public global::CalriBex.BxPPSDataSet.VVOperationLineStateEnum State
             {
                 // A plain cast: a stored number with no matching enum member comes back as an
                 // unnamed enum value and is not rejected.
-                get { return (global::BxPPSDataSet.VVOperationLineStateEnum)myState; }
+                get { return (global::CalriBex.BxPPSDataSet.VVOperationLineStateEnum)myState; }
                 set { myState = (sbyte)value; }
             }
 
@@ -172,7 +172,7 @@ namespace CalriBex.DataObjects
             /// Copies only the scalar columns. Child collections and IsEditableTrans are copied
             /// only by LoadFromDataRowWithAllProperties.
             /// </summary>
-            public override void LoadFromDataRow(global::BxPPSDataSet.ProductionOrderOperationRow row)
+            public override void LoadFromDataRow(global::CalriBex.BxPPSDataSet.ProductionOrderOperationRow row)
             {
                 // Code
                 Code = row.Code;
@@ -393,7 +393,7 @@ namespace CalriBex.DataObjects
             /// here as a value. Only SaveToDataRowWithAllProperties turns those columns into DBNull
             /// afterwards.
             /// </summary>
-            public override void SaveToDataRow(global::BxPPSDataSet.ProductionOrderOperationRow row)
+            public override void SaveToDataRow(global::CalriBex.BxPPSDataSet.ProductionOrderOperationRow row)
             {
                 row.Code = Code;
                 row.Name = Name;
@@ -579,7 +579,7 @@ namespace CalriBex.DataObjects
             /// Loads the scalar fields first, then each child collection. A collection whose source
             /// is null keeps whatever this object already held and is not cleared.
             /// </summary>
-            public void LoadFromDataRowWithAllProperties(global::BxPPSDataSet.ProductionOrderOperationRow row)
+            public void LoadFromDataRowWithAllProperties(global::CalriBex.BxPPSDataSet.ProductionOrderOperationRow row)
             {
                 // Must run first. It covers every plain column, and the rest of this method adds
                 // only what it does not copy.
@@ -591,7 +591,7 @@ namespace CalriBex.DataObjects
                     // A new list is built on every load, so repeated loads do not add to an
                     // earlier set of cost amounts.
                     CostAmounts = new MaCCCostAmountObjectList();
-                    foreach (global::BxPPSDataSet.MaCCCostAmountRow sourceRow in row.CostAmounts)
+                    foreach (global::CalriBex.BxPPSDataSet.MaCCCostAmountRow sourceRow in row.CostAmounts)
                     {
                         MaCCCostAmountObjectRow destRow = new MaCCCostAmountObjectRow();
                         // Each cost amount is loaded with its own children as well, not only its
@@ -634,7 +634,7 @@ namespace CalriBex.DataObjects
             /// loaded child table. The DBNull step must come after SaveToDataRow, because
             /// SaveToDataRow writes every time column and would overwrite the DBNull.
             /// </summary>
-            public void SaveToDataRowWithAllProperties(global::BxPPSDataSet.ProductionOrderOperationRow row)
+            public void SaveToDataRowWithAllProperties(global::CalriBex.BxPPSDataSet.ProductionOrderOperationRow row)
             {
                 // Runs first so the DBNull assignments that follow are the last write to those
                 // time columns.
@@ -686,11 +686,11 @@ namespace CalriBex.DataObjects
 
                 // Parameters
                 if (this.Parameters != null)
-                    row.Parameters = (global::BxPPSDataSet.ProductionOrderOperationParametersDataTable)this.Parameters.Copy();
+                    row.Parameters = (global::CalriBex.BxPPSDataSet.ProductionOrderOperationParametersDataTable)this.Parameters.Copy();
 
                 // PurchaseOrders
                 if (PurchaseOrders != null)
-                    row.PurchaseOrders = (global::BxPPSDataSet.PurchaseOrderLineExtensionDataTable)PurchaseOrders.Copy();
+                    row.PurchaseOrders = (global::CalriBex.BxPPSDataSet.PurchaseOrderLineExtensionDataTable)PurchaseOrders.Copy();
 
                 // ResourceRequirements
                 if (ResourceRequirements != null)
@@ -718,7 +718,7 @@ namespace CalriBex.DataObjects
             /// An explicit interface member. Code that sees this object only as
             /// BoMOrProdOrderOperationRow reads the same IsOutsourced field as the public field.
             /// </summary>
-            bool global::BxPPSDataSet.BoMOrProdOrderOperationRow.IsOutsourced
+            bool global::CalriBex.BxPPSDataSet.BoMOrProdOrderOperationRow.IsOutsourced
             {
                 get { return IsOutsourced; }
             }
@@ -726,7 +726,7 @@ namespace CalriBex.DataObjects
             /// <summary>
             /// Interface callers get InHouseQuantity, not OperationQuantity or PlannedQuantity.
             /// </summary>
-            decimal global::BxPPSDataSet.BoMOrProdOrderOperationRow.InHouseQuantity
+            decimal global::CalriBex.BxPPSDataSet.BoMOrProdOrderOperationRow.InHouseQuantity
             {
                 get { return InHouseQuantity; }
             }
@@ -739,13 +739,13 @@ namespace CalriBex.DataObjects
         #region Class ProductionOrderOperationResourceRequirementsObjectList
 
         public partial class ProductionOrderOperationResourceRequirementsObjectList
-            : global::BxLibCore.BxDataObjectList<global::BxPPSDataSet.ProductionOrderOperationResourceRequirementsRow>
+            : global::BxLibCore.BxDataObjectList<global::CalriBex.BxPPSDataSet.ProductionOrderOperationResourceRequirementsRow>
         {
             /// <summary>
             /// Factory the base list calls when it loads rows, so each loaded item is the typed
             /// requirement object that the searches below cast to.
             /// </summary>
-            protected override global::BxLibCore.BxDataObjectRow<global::BxPPSDataSet.ProductionOrderOperationResourceRequirementsRow> NewDataObjectRow()
+            protected override global::BxLibCore.BxDataObjectRow<global::CalriBex.BxPPSDataSet.ProductionOrderOperationResourceRequirementsRow> NewDataObjectRow()
             {
                 return new ProductionOrderOperationResourceRequirementsObjectRow();
             }
@@ -768,7 +768,7 @@ namespace CalriBex.DataObjects
             /// Expects at most one match for the pair. Returns null when there is none and throws
             /// when there is more than one, so callers can rely on the result being unique.
             /// </summary>
-            public virtual ProductionOrderOperationResourceRequirementsObjectRow FindFirstRowByOperationIDAndResourceType(string operationID, global::BxPPSDataSet.VVOperationResourceTypeEnum resourceType)
+            public virtual ProductionOrderOperationResourceRequirementsObjectRow FindFirstRowByOperationIDAndResourceType(string operationID, global::CalriBex.BxPPSDataSet.VVOperationResourceTypeEnum resourceType)
             {
                 ProductionOrderOperationResourceRequirementsObjectRow result = null;
                 foreach (ProductionOrderOperationResourceRequirementsObjectRow item in this)
@@ -792,7 +792,7 @@ namespace CalriBex.DataObjects
             {
                 ProductionOrderOperationResourceRequirementsObjectRow result = null;
                 foreach (ProductionOrderOperationResourceRequirementsObjectRow item in this)
-                    if (item.ResourceType == global::BxPPSDataSet.VVOperationResourceTypeEnum.WorkCenter)
+                    if (item.ResourceType == global::CalriBex.BxPPSDataSet.VVOperationResourceTypeEnum.WorkCenter)
                     {
                         if (result != null) throw new Exception("More than one row found");
                         result = item;

@@ -11,7 +11,7 @@ namespace CalriBex.DataObjects {
         /// permanent ones positive. Code and Name receive the same text.
         /// </summary>
         public static void SetCodeAndName(
-            BxIDataRow row, int newValue, bool isTemporary) {
+            BxLibCore.BxIDataRow row, int newValue, bool isTemporary) {
             // Math.Abs drops any sign the caller passed, so only isTemporary decides the sign. For
             // example, 42 or -42 with isTemporary true gives -42, and with false gives 42. Zero
             // stays "0" either way, so it cannot carry the temporary mark. int.MinValue has no
@@ -29,7 +29,7 @@ namespace CalriBex.DataObjects {
         /// StartsWith.
         /// </summary>
         public static void SetCodeAndName(
-            BxPPSDataObjectSet.BxIDataRow row, string newValue, bool isTemporary) {
+            BxLibCore.BxIDataRow row, string newValue, bool isTemporary) {
             // Temporary values that already have the "-" and permanent values without it pass
             // through unchanged. Repeating the call with the same flag therefore changes nothing.
             if (isTemporary && !newValue.StartsWith("-"))
