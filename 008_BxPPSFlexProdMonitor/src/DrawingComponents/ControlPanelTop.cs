@@ -201,7 +201,7 @@ namespace BxPPSFlexProdMonitor.DrawingComponents {
 		private void OnPlaybackCheckedChanged(object sender, EventArgs e) {
 			// Checking playback enables the speed and date controls, unchecking disables them
 			// again.
-			myDisplayMode = (sender as FPCheckBox).Checked ? DisplayMode.Playback : DisplayMode.Live;
+			myDisplayMode = (sender as FPCheckBox).Checked ? DisplayMode.Playback : DisplayMode.RealTime;
 			SetControlsEnabled(myPlaybackCheckBox.Checked);
 
 			myParent.Invalidate(true);

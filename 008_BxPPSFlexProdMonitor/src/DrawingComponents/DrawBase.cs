@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing.Text;
 using System.Drawing;
-using BxPPSFlexProdMonitorControl;
+using static BxPPSFlexProdMonitor.BxPPSFlexProdMonitorControl;
 using System.Drawing.Drawing2D;
 using CalriBex;
 using BxPPSLocalization;

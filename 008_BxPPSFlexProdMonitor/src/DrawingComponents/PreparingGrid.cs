@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using CalriBex;
 using BxPPSLocalization;
-using BxPPSFlexProdMonitorControl;
+using static BxPPSFlexProdMonitor.BxPPSFlexProdMonitorControl;
 
 namespace BxPPSFlexProdMonitor.DrawingComponents
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using BxPPSFlexProdMonitorControl;
+using static BxPPSFlexProdMonitor.BxPPSFlexProdMonitorControl;
 using System.Drawing;
 
 namespace BxPPSFlexProdMonitor.DrawingComponents

@@ -1,0 +1,20 @@
+-- Line LINE1 and preparation work centre 'prep1' (stored lower-case) on 3 March 2025.
+INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('P100', 'Apple pie', 'pc');
+INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('M1', 'Flour', 'kg');
+INSERT INTO [@BXPWORKCENTER] ([Code], [Name], [U_BXPIsAct]) VALUES ('LINE1', 'Assembly line 1', 'Y');
+INSERT INTO [@BXPWORKCENTER] ([Code], [Name], [U_BXPIsAct]) VALUES ('prep1', 'Dough', 'Y');
+INSERT INTO [@BXPWORKCENTER] ([Code], [Name], [U_BXPIsAct]) VALUES ('OLD', 'Old line', 'N');
+INSERT INTO [@BXPWORKCENTERFEAT] ([Code], [Name], [U_BXPWCent], [U_BXPFeat], [U_BXPIsAct]) VALUES ('1', '1', 'LINE1', 'ASSEMBLYLINE', 'Y');
+INSERT INTO [@BXPWORKCENTERFEAT] ([Code], [Name], [U_BXPWCent], [U_BXPFeat], [U_BXPIsAct]) VALUES ('2', '2', 'prep1', 'PREPARATION', 'Y');
+INSERT INTO [@BXPWORKCENTERFEAT] ([Code], [Name], [U_BXPWCent], [U_BXPFeat], [U_BXPIsAct]) VALUES ('3', '3', 'OLD', 'ASSEMBLYLINE', 'Y');
+INSERT INTO [OWOR] ([DocEntry], [DocNum], [ItemCode], [PlannedQty], [CmpltQty], [Status], [DueDate]) VALUES (1, 1001, 'P100', 100, 40, 'R', '2025-03-03 00:00:00');
+INSERT INTO [OWOR] ([DocEntry], [DocNum], [ItemCode], [PlannedQty], [CmpltQty], [Status], [DueDate]) VALUES (2, 1002, 'P100', 50, 0, 'P', '2025-03-03 00:00:00');
+INSERT INTO [WOR1] ([DocEntry], [LineNum], [VisOrder], [ItemCode], [PlannedQty], [U_BXPRowTy]) VALUES (1, 0, 0, 'M1', 20, 1);
+INSERT INTO [WOR1] ([DocEntry], [LineNum], [VisOrder], [ItemCode], [PlannedQty], [U_BXPRowTy]) VALUES (1, 1, 1, 'ASSY', 1, 2);
+INSERT INTO [@BXPPRODORDEROPER] ([Code], [Name], [U_BXPPrODE], [U_BXPMPCod]) VALUES ('O1-1', 'O1-1', 1, 'P100');
+INSERT INTO [@BXPPRODORDEROPER] ([Code], [Name], [U_BXPPrODE], [U_BXPMPCod], [U_BXPMsg], [U_BXPBegDt], [U_BXPBegTm], [U_BXPEndDt], [U_BXPEndTm]) VALUES ('O1-2', 'O1-2', 1, 'P100', 'Late start', '2025-03-03 00:00:00', 830, '2025-03-03 00:00:00', 1030);
+INSERT INTO [@BXPPRODORDEROPER] ([Code], [Name], [U_BXPPrODE], [U_BXPMPCod]) VALUES ('O2-1', 'O2-1', 2, 'P100');
+INSERT INTO [@BXPRESALLOCATION] ([Code], [Name], [U_BXPPrOOI], [U_BXPWCCd], [U_BXPDtFr], [U_BXPTmFr], [U_BXPDtTo], [U_BXPTmTo], [U_BXPIsHdr], [U_BXPIsMan], [U_BXPResTy], [U_BXPPrODE], [U_BXPOpSta], [U_BXPAlTyp]) VALUES ('A1', 'A1', 'O1-1', 'prep1', '2025-03-03 00:00:00', 800, '2025-03-03 00:00:00', 900, 'N', 'N', 1, 1, 0, 6);
+INSERT INTO [@BXPRESALLOCATION] ([Code], [Name], [U_BXPPrOOI], [U_BXPWCCd], [U_BXPDtFr], [U_BXPTmFr], [U_BXPDtTo], [U_BXPTmTo], [U_BXPIsHdr], [U_BXPIsMan], [U_BXPResTy], [U_BXPPrODE], [U_BXPOpSta], [U_BXPAlTyp]) VALUES ('A2', 'A2', 'O1-2', 'LINE1', '2025-03-03 00:00:00', 900, '2025-03-03 00:00:00', 1100, 'N', 'N', 1, 1, 0, 6);
+INSERT INTO [@BXPRESALLOCATION] ([Code], [Name], [U_BXPPrOOI], [U_BXPWCCd], [U_BXPDtFr], [U_BXPTmFr], [U_BXPDtTo], [U_BXPTmTo], [U_BXPIsHdr], [U_BXPIsMan], [U_BXPResTy], [U_BXPPrODE], [U_BXPOpSta], [U_BXPAlTyp]) VALUES ('A3', 'A3', 'O2-1', 'LINE1', '2025-03-03 00:00:00', 1100, '2025-03-03 00:00:00', 1200, 'N', 'N', 1, 2, 0, 6);
+INSERT INTO [@BXPRESALLOCATION] ([Code], [Name], [U_BXPWCCd], [U_BXPDtFr], [U_BXPTmFr], [U_BXPDtTo], [U_BXPTmTo], [U_BXPIsHdr], [U_BXPIsMan], [U_BXPResTy], [U_BXPAlTyp], [U_BXPRsnCd], [U_BXPComnt]) VALUES ('A4', 'A4', 'LINE1', '2025-03-03 00:00:00', 1000, '2025-03-03 00:00:00', 1015, 'N', 'N', 1, 5, 'CLN', 'Cleaning');
