@@ -147,7 +147,8 @@ namespace BxDALforADONET
             {
                 DbParameter p = cmd.CreateParameter();
                 p.ParameterName = "@p" + i;
-                p.Value = values[i] ?? DBNull.Value;
+                // NULL_Int and NULL_Date are the typed rows' "no value", written as NULL like BxCoreUtility.ToSQLString does
+                p.Value = values[i] == null || Equals(values[i], BxCoreUtility.NULL_Int) || Equals(values[i], BxCoreUtility.NULL_Date) ? DBNull.Value : values[i];
                 cmd.Parameters.Add(p);
             }
             return cmd;

@@ -222,20 +222,22 @@ namespace BxPPSBLLModules
         protected static readonly string[] theBookingSubjectColumns =
             { "U_BXPAlCod", "U_BXPEmpID", "U_BXPWCent", "U_BXPPrOOI", "U_BXPPrODE", "U_BXPPrODL", "U_BXPPrODN", "U_BXPPrOID", "U_BXPOpCod", "U_BXPBinLoc", "U_BXPPstDt", "U_BXPPstTm" };
 
-        /// <summary>A new booking row (in a table of its own) for the same subject as the given one.</summary>
+        /// <summary>A new booking row (in a table of its own, without a code yet) for the same subject as the given one.</summary>
         protected static BxPPSDataSet.PDCBookingRow NewBookingFor(DataRow subject, PostingCode postingCode)
         {
             BxPPSDataSet.PDCBookingDataTable table = new BxPPSDataSet.PDCBookingDataTable();
             BxPPSDataSet.PDCBookingRow row = table.NewPDCBookingRow();
             foreach (string column in theBookingSubjectColumns)
                 row[column] = subject[column];
+            Set(row, "Code", "");
+            Set(row, "Name", "");
             Set(row, "U_BXPPstCd", (int)postingCode);
             table.AddPDCBookingRow(row);
             return row;
         }
 
         /// <summary>
-        /// A new booking row (in a table of its own) for the allocation and the production order
+        /// A new booking row (in a table of its own, without a code yet) for the allocation and the production order
         /// line of the operation, posted now, with the names and the previous booking filled in.
         /// </summary>
         public BxPPSDataSet.PDCBookingRow PDCBookingInitializeDataRow(BxDBConnectionParams connectionParams, BxPPSDataSet.ResourceAllocationRow allocation, BxPPSDataSet.ProductionOrders_LinesRow prodOrderLine)
@@ -245,6 +247,8 @@ namespace BxPPSBLLModules
             string operationID = Str(prodOrderLine, "U_BXPBxID") ?? Str(allocation, "U_BXPPrOOI");
             string workCenter = Str(allocation, "U_BXPWCCd");
             DateTime now = DateTime.Now;
+            Set(row, "Code", "");
+            Set(row, "Name", "");
             Set(row, "U_BXPAlCod", Str(allocation, "Code"));
             Set(row, "U_BXPWCent", workCenter);
             Set(row, "U_BXPPrOOI", operationID);

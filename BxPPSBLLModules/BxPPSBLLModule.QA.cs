@@ -180,7 +180,7 @@ namespace BxPPSBLLModules
                 DataTable found = tx.FillDataTable(new DataTable(), "SELECT Code FROM " + TAB_QUERYCATEGORY + " WHERE Name = @p0", categoryName);
                 if (found.Rows.Count > 0)
                     return Convert.ToInt32(found.Rows[0][0]);
-                object max = tx.FillDataTable(new DataTable(), "SELECT MAX(Code) FROM " + TAB_QUERYCATEGORY).Rows[0][0];
+                object max = tx.FillDataTable(new DataTable(), "SELECT MAX(CAST(Code AS int)) FROM " + TAB_QUERYCATEGORY).Rows[0][0];
                 int code = max is DBNull ? 1 : Convert.ToInt32(max) + 1;
                 tx.GetRecordset(null).DoQuery("INSERT INTO " + TAB_QUERYCATEGORY + " (Code, Name) VALUES (@p0, @p1)", code, categoryName);
                 tx.Commit();

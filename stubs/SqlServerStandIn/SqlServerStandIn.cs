@@ -73,7 +73,7 @@ namespace SqlServerStandIn
         public override void Open()
         {
             bool isNew = !File.Exists(myFile) || new FileInfo(myFile).Length == 0;
-            myInner = new SqliteConnection("Data Source=" + myFile + ";Version=3");
+            myInner = new SqliteConnection("Data Source=" + myFile + ";Version=3;Journal Mode=WAL");  // WAL also here: the default would switch the file back (and lock while another connection writes)
             myInner.Open();
             using (SqliteCommand cmd = myInner.CreateCommand())
             {

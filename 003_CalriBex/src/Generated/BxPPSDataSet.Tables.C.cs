@@ -60,7 +60,7 @@ namespace CalriBex {
                 this.columnU_BXPReslt = base.Columns["U_BXPReslt"];
                 this.columnU_BXPResPU = base.Columns["U_BXPResPU"];
                 this.columnU_BXPClID = base.Columns["U_BXPClID"];
-                this.columnCalculationID = base.Columns["CalculationID"];
+                this.columnCalculationID = base.Columns["U_BXPClID"];
                 this.InitVarsBxx();
             }
             protected virtual void InitClass() {
@@ -79,7 +79,7 @@ namespace CalriBex {
                 this.columnU_BXPReslt = new global::System.Data.DataColumn("U_BXPReslt", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPReslt);
                 this.columnU_BXPResPU = new global::System.Data.DataColumn("U_BXPResPU", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPResPU);
                 this.columnU_BXPClID = new global::System.Data.DataColumn("U_BXPClID", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPClID);
-                this.columnCalculationID = new global::System.Data.DataColumn("CalculationID", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCalculationID);
+                this.columnCalculationID = this.columnU_BXPClID;
                 this.InitClassBxx();
             }
             protected global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;

@@ -88,7 +88,6 @@ namespace CalriBex {
             public EmployeesRow NewEmployeesRow() => ((EmployeesRow)(this.NewRow()));
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new EmployeesRow(builder);
             protected override global::System.Type GetRowType() => typeof(EmployeesRow);
-            public virtual void InitClassBxx() { }
             public virtual void InitVarsBxx() { }
             public global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> Indexes { get { if ((this.myIndexes == null)) { this.myIndexes = new global::System.Collections.Generic.List<global::BxLibCore.BxIndexData>(); } return this.myIndexes; } }
             public global::System.Collections.Generic.List<global::System.Data.DataColumn> AlterTableNeededColumns { get { if ((this.myAlterTableNeededColumns == null)) { this.myAlterTableNeededColumns = new global::System.Collections.Generic.List<global::System.Data.DataColumn>(); } return this.myAlterTableNeededColumns; } }

@@ -349,8 +349,8 @@ namespace CalriBex {
                 this.columnToleranDay = base.Columns["ToleranDay"];
                 this.columnU_BXPCsSch = base.Columns["U_BXPCsSch"];
                 this.columnU_BXPPrSch = base.Columns["U_BXPPrSch"];
-                this.columnCostSchema = base.Columns["CostSchema"];
-                this.columnPriceSchema = base.Columns["PriceSchema"];
+                this.columnCostSchema = base.Columns["U_BXPCsSch"];
+                this.columnPriceSchema = base.Columns["U_BXPPrSch"];
             }
             protected virtual void InitClass() {
                 this.columnItmsGrpNam = new global::System.Data.DataColumn("ItmsGrpNam", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnItmsGrpNam);
@@ -359,8 +359,8 @@ namespace CalriBex {
                 this.columnToleranDay = new global::System.Data.DataColumn("ToleranDay", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnToleranDay);
                 this.columnU_BXPCsSch = new global::System.Data.DataColumn("U_BXPCsSch", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPCsSch);
                 this.columnU_BXPPrSch = new global::System.Data.DataColumn("U_BXPPrSch", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPPrSch);
-                this.columnCostSchema = new global::System.Data.DataColumn("CostSchema", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCostSchema);
-                this.columnPriceSchema = new global::System.Data.DataColumn("PriceSchema", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPriceSchema);
+                this.columnCostSchema = this.columnU_BXPCsSch;
+                this.columnPriceSchema = this.columnU_BXPPrSch;
                 this.InitClassBxx();
             }
             protected global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;

@@ -355,10 +355,10 @@ namespace CalriBex {
                 this.columnU_BXPBCod = base.Columns["U_BXPBCod"];
                 this.columnU_BXPPrOOI = base.Columns["U_BXPPrOOI"];
                 this.columnU_BXPWCent = base.Columns["U_BXPWCent"];
-                this.columnBookingCode = base.Columns["BookingCode"];
-                this.columnItemCode = base.Columns["ItemCode"];
-                this.columnProductionOrderOperationID = base.Columns["ProductionOrderOperationID"];
-                this.columnWorkCenter = base.Columns["WorkCenter"];
+                this.columnBookingCode = base.Columns["U_BXPBCod"];
+                this.columnItemCode = base.Columns["U_BXPItmCd"];
+                this.columnProductionOrderOperationID = base.Columns["U_BXPPrOOI"];
+                this.columnWorkCenter = base.Columns["U_BXPWCent"];
             }
             protected virtual void InitClass() {
                 this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCode);
@@ -381,10 +381,10 @@ namespace CalriBex {
                 this.columnU_BXPBCod = new global::System.Data.DataColumn("U_BXPBCod", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPBCod);
                 this.columnU_BXPPrOOI = new global::System.Data.DataColumn("U_BXPPrOOI", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPPrOOI);
                 this.columnU_BXPWCent = new global::System.Data.DataColumn("U_BXPWCent", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPWCent);
-                this.columnBookingCode = new global::System.Data.DataColumn("BookingCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnBookingCode);
-                this.columnItemCode = new global::System.Data.DataColumn("ItemCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnItemCode);
-                this.columnProductionOrderOperationID = new global::System.Data.DataColumn("ProductionOrderOperationID", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnProductionOrderOperationID);
-                this.columnWorkCenter = new global::System.Data.DataColumn("WorkCenter", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnWorkCenter);
+                this.columnBookingCode = this.columnU_BXPBCod;
+                this.columnItemCode = this.columnU_BXPItmCd;
+                this.columnProductionOrderOperationID = this.columnU_BXPPrOOI;
+                this.columnWorkCenter = this.columnU_BXPWCent;
                 this.InitClassBxx();
             }
             protected global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;

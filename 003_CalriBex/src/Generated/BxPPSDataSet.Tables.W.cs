@@ -42,6 +42,7 @@ namespace CalriBex {
                 this.columnU_BXPPrCCd = new global::System.Data.DataColumn("U_BXPPrCCd", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPPrCCd);
                 this.columnT_BXPPrCNm = new global::System.Data.DataColumn("T_BXPPrCNm", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnT_BXPPrCNm);
                 this.columnU_BXPShMdl = new global::System.Data.DataColumn("U_BXPShMdl", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnU_BXPShMdl);
+                this.InitClassBxx();
             }
             public global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> Indexes { get { if ((this.myIndexes == null)) { this.myIndexes = new global::System.Collections.Generic.List<global::BxLibCore.BxIndexData>(); } return this.myIndexes; } }
             public global::System.Collections.Generic.List<global::System.Data.DataColumn> AlterTableNeededColumns { get { if ((this.myAlterTableNeededColumns == null)) { this.myAlterTableNeededColumns = new global::System.Collections.Generic.List<global::System.Data.DataColumn>(); } return this.myAlterTableNeededColumns; } }
