@@ -224,17 +224,17 @@ namespace LormeLin
                 foreach (BxPPSDataSet.OrderRecomTopOrderLinesReferenceRow solrefRow in solrefsTable)
                 {
                     BxPPSDataSet.OrderRecommendationRow recomRow = recomDict.ContainsKey(solrefRow.RecommendationDocEntry) ? recomDict[solrefRow.RecommendationDocEntry] : null;
-                    if ((solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Created) || (solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Released))
+                    if ((solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation) || (solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated))
                     {
                         if (recomRow == null)
                             errorMessage += L.RecommendationNotFoundForSOLReferenceFormat(solrefRow.RecommendationDocEntry, solrefRow.Code)+"\r\n";
 
-                        else if ((solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Created) && (recomRow.StatusSBO == "D"))
+                        else if ((solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation) && (recomRow.StatusSBO == "D"))
                         {
                             errorMessage += L.RecommendationNumberIsCreatedInSBOButStillOpenInMTOFormat(solrefRow.RecommendationDocEntry)+"\r\n";
                         }
 
-                        else if ((solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Released) && (recomRow.StatusSBO == "O"))
+                        else if ((solrefRow.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated) && (recomRow.StatusSBO == "O"))
                         {
                             errorMessage += L.RecommendationNumberIsCreatedInMTOButStillOpenInSBOFormat(solrefRow.RecommendationDocEntry) + "\r\n";
                         }

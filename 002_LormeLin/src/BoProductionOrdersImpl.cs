@@ -52,13 +52,13 @@ namespace LormeLin
       if (withResources)
       {
         filter += BxCoreUtility.ClauseIN(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn,
-                                         BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.PRODUCTION_ORDER),
-                                         BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.RESOURCE_HEADER));
+                                         BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Item),
+                                         BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Resource));
       }
       else
       {
         filter += BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn,
-                                         BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.PRODUCTION_ORDER));
+                                         BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Item));
       }
 
       // When no order is given, lines come back in their visual (grid) order rather than by line
@@ -175,7 +175,7 @@ namespace LormeLin
       // item has that role, the item restriction is dropped and all lines of the order are
       // considered.
       string plannedItemFilter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.Items.ItemRoleColumn,
-                                                        BxPPSDataSet.VVItemRole.ToInt(BxPPSDataSet.VVItemRoleEnum.MATERIAL));
+                                                        BxPPSDataSet.VVItemRole.ToInt(BxPPSDataSet.VVItemRoleEnum.Item));
       BxPPSDataSet.ItemsDataTable usedItems = BxPPSBOFactoryImpl.Me.GetItems(myTransaction).Query(plannedItemFilter);
       System.Collections.Generic.List<string> plannedItemCodes = new System.Collections.Generic.List<string>();
       foreach (BxPPSDataSet.ItemsRow cItem in usedItems)
@@ -272,7 +272,7 @@ namespace LormeLin
       // line has the RESOURCE row type; open quantity is above zero; the item is flagged for MTO
       // planning; and no recommendation reference already points at this production order line.
       query = query + " WHERE "+
-      "o."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders.ProductionOrderStatusSBOColumn)+ " NOT IN (" + BxCoreUtility.ToSQLString(BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.COMPLETE)) + ", " + BxCoreUtility.ToSQLString(BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.CANCELLED)) + ") " +
+      "o."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders.ProductionOrderStatusSBOColumn)+ " NOT IN (" + BxCoreUtility.ToSQLString(BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.Closed)) + ", " + BxCoreUtility.ToSQLString(BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.Cancelled)) + ") " +
       "AND ("+
       "o."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders.MTOScenarioColumn)+" IS NULL "+" OR "+
       "o."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders.MTOScenarioColumn)+" = '' "+" ) "+
@@ -280,7 +280,7 @@ namespace LormeLin
       "r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.MTOScenarioColumn)+" IS NULL "+" OR "+
       "r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.MTOScenarioColumn)+" = '' "+" ) "+
       " AND "+
-      "r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.RowTypeColumn)+" = "+BxCoreUtility.ToSQLString(BxPPSDataSet.VVBOMRowType.ToInt(BxPPSDataSet.VVBOMRowTypeEnum.RESOURCE))+
+      "r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.RowTypeColumn)+" = "+BxCoreUtility.ToSQLString(BxPPSDataSet.VVBOMRowType.ToInt(BxPPSDataSet.VVBOMRowTypeEnum.Operation))+
       " AND "+
       "("+"r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.PlannedQuantitySBOColumn)+" - "+
       "r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.IssuedQuantitySBOColumn)+") > 0 "+
@@ -291,7 +291,7 @@ namespace LormeLin
       " SELECT 1 FROM "+
       BxCoreUtility.QDBTableName(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference)+ " ref "+
       "WHERE "+
-      "ref."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.TopOrderTypeColumn)+" = "+BxCoreUtility.ToSQLString(BxPPSDataSet.VVOrderType.ToString(BxPPSDataSet.VVOrderTypeEnum.PROD))+" AND "+
+      "ref."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.TopOrderTypeColumn)+" = "+BxCoreUtility.ToSQLString(BxPPSDataSet.VVOrderType.ToString(BxPPSDataSet.VVOrderTypeEnum.ProductionOrder))+" AND "+
       "ref."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.TopProductionOrderDocEntryColumn)+" = r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders.AbsoluteEntrySBOColumn)+ " AND "+
       "ref."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.TopOrderDocLineColumn)+" = r."+BxCoreUtility.DBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.LineNumberSBOColumn)+ ")";
 
@@ -355,7 +355,7 @@ namespace LormeLin
       System.Collections.Generic.List<int> topProductionOrders = new System.Collections.Generic.List<int>();
       foreach (BxPPSDataSet.OrderRecommendationRow cRecom in table)
       {
-          if (cRecom.TopOrderType == BxPPSDataSet.VVOrderTypeEnum.PROD)
+          if (cRecom.TopOrderType == BxPPSDataSet.VVOrderTypeEnum.ProductionOrder)
           {
               // Builds distinct line numbers for each order. Duplicate recommendations for the
               // same line add no extra clauses.
@@ -431,7 +431,7 @@ namespace LormeLin
       string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.DocumentAbsoluteEntrySBOColumn, docEntry) + " AND " +
         BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.VisualOrderSBOColumn, gridRowNumber);
       filter += " AND "+
-        BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.PRODUCTION_ORDER));
+        BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Item));
 
       BxPPSDataSet.ProductionOrders_LinesDataTable toTable = myTransaction.QueryDataTable<BxPPSDataSet.ProductionOrders_LinesDataTable>(filter, null);
       foreach (BxPPSDataSet.ProductionOrders_LinesRow cRow in toTable)
@@ -450,7 +450,7 @@ namespace LormeLin
       string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.DocumentAbsoluteEntrySBOColumn, docEntry) + " AND " +
         BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.LineNumberSBOColumn, lineNumber);
       filter += " AND " +
-        BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.PRODUCTION_ORDER));
+        BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Item));
 
       BxPPSDataSet.ProductionOrders_LinesDataTable toTable = myTransaction.QueryDataTable<BxPPSDataSet.ProductionOrders_LinesDataTable>(filter, null);
 
@@ -483,7 +483,7 @@ namespace LormeLin
       // PRODUCTION_ORDER item-type lines are returned.
       if (!BxCoreUtility.IsEmpty(filter))
         filter = "(" + filter + ") AND ";
-      filter += BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.PRODUCTION_ORDER));
+      filter += BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Item));
 
       string orderBy = BxCoreUtility.QDBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.VisualOrderSBOColumn);
       return myTransaction.QueryDataTable<BxPPSDataSet.ProductionOrders_LinesDataTable>(filter, orderBy);

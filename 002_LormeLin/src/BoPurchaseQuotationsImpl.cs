@@ -19,20 +19,20 @@ namespace LormeLin
             myTransaction = transaction;
         }
 
-        public virtual ObneTecDataSet.PurchaseQuotationsDataTable QueryDataTable(string filter, string orderBy)
+        public virtual BxPPSDataSet.PurchaseQuotationsDataTable QueryDataTable(string filter, string orderBy)
         {
-            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseQuotationsDataTable>(filter, orderBy);
+            return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseQuotationsDataTable>(filter, orderBy);
         }
 
         /// <summary>
         /// Returns null when no quotation has this number and throws when more than one does, so
         /// callers get at most one row.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseQuotationsRow GetByDocNumber(int docNumber)
+        public virtual BxPPSDataSet.PurchaseQuotationsRow GetByDocNumber(int docNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations.DocNumSBOColumn, docNumber);
-            ObneTecDataSet.PurchaseQuotationsRow row = null;
-            ObneTecDataSet.PurchaseQuotationsDataTable table = QueryDataTable(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations.DocNumSBOColumn, docNumber);
+            BxPPSDataSet.PurchaseQuotationsRow row = null;
+            BxPPSDataSet.PurchaseQuotationsDataTable table = QueryDataTable(filter, null);
             if (table != null && table.Count == 1) row = table[0];
             else if (table.Count > 1) throw new Exception("More than one Purchase Quotations found for filter: " + filter);
             return row;
@@ -41,11 +41,11 @@ namespace LormeLin
         /// <summary>
         /// Same contract as GetByDocNumber: null for no match, an exception for several.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseQuotationsRow GetByDocEntry(int docEntry)
+        public virtual BxPPSDataSet.PurchaseQuotationsRow GetByDocEntry(int docEntry)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations.DocEntrySBOColumn, docEntry);
-            ObneTecDataSet.PurchaseQuotationsRow row = null;
-            ObneTecDataSet.PurchaseQuotationsDataTable table = QueryDataTable(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations.DocEntrySBOColumn, docEntry);
+            BxPPSDataSet.PurchaseQuotationsRow row = null;
+            BxPPSDataSet.PurchaseQuotationsDataTable table = QueryDataTable(filter, null);
             if (table != null && table.Count == 1) row = table[0];
             else if (table.Count > 1) throw new Exception("More than one Purchase Quotations found for filter: " + filter);
             return row;
@@ -55,10 +55,10 @@ namespace LormeLin
         /// Builds one OR-joined filter with one (DocEntry AND LineNum) pair per requested line, so
         /// all lines are fetched in a single query.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseQuotations_LinesDataTable Lines_QueryByDocEntriesAndLineNumbers(BxDictionary<int, List<int>> docEntriesAndLineNumbers)
+        public virtual BxPPSDataSet.PurchaseQuotations_LinesDataTable Lines_QueryByDocEntriesAndLineNumbers(BxDictionary<int, List<int>> docEntriesAndLineNumbers)
         {
             // A null or empty map returns a new empty table and no query is run.
-            if (docEntriesAndLineNumbers == null || docEntriesAndLineNumbers.Count == 0) return ObneTecDataSet.Me.NewPurchaseQuotations_LinesDataTable();
+            if (docEntriesAndLineNumbers == null || docEntriesAndLineNumbers.Count == 0) return BxPPSDataSet.Me.NewPurchaseQuotations_LinesDataTable();
             string filter = "";
             foreach (int docEntry in docEntriesAndLineNumbers.Keys)
             {
@@ -67,29 +67,29 @@ namespace LormeLin
                     // The separator goes in only after the first pair, so the filter never starts
                     // with OR.
                     if(!BxCoreUtility.IsEmpty(filter)) filter += " OR ";
-                    filter += "(" + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber) + ")";
+                    filter += "(" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber) + ")";
                 }
             }
-            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseQuotations_LinesDataTable>(filter, null);
+            return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseQuotations_LinesDataTable>(filter, null);
         }
 
         /// <summary>
         /// Returns null when the line is not found and throws if the pair matches more than one
         /// row.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseQuotations_LinesRow Lines_GetByDocEntryAndLineNumber(int docEntry, int lineNumber)
+        public virtual BxPPSDataSet.PurchaseQuotations_LinesRow Lines_GetByDocEntryAndLineNumber(int docEntry, int lineNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber);
-            ObneTecDataSet.PurchaseQuotations_LinesRow row = null;
-            ObneTecDataSet.PurchaseQuotations_LinesDataTable table = myTransaction.QueryDataTable<ObneTecDataSet.PurchaseQuotations_LinesDataTable>(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber);
+            BxPPSDataSet.PurchaseQuotations_LinesRow row = null;
+            BxPPSDataSet.PurchaseQuotations_LinesDataTable table = myTransaction.QueryDataTable<BxPPSDataSet.PurchaseQuotations_LinesDataTable>(filter, null);
             if (table != null && table.Count == 1) row = table[0];
             else if (table.Count > 1) throw new Exception("More than one Purchase Quotations Line found for filter: " + filter);
             return row;
         }
 
-        public virtual ObneTecDataSet.PurchaseQuotations_LinesDataTable Lines_QueryDataTable(string filter, string orderBy)
+        public virtual BxPPSDataSet.PurchaseQuotations_LinesDataTable Lines_QueryDataTable(string filter, string orderBy)
         {
-            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseQuotations_LinesDataTable>(filter, orderBy);
+            return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseQuotations_LinesDataTable>(filter, orderBy);
         }
 
         /// <summary>
@@ -99,12 +99,12 @@ namespace LormeLin
         /// </summary>
         public virtual int Lines_GetLineNumberFromGridRowNumber(int docEntry, int gridRowNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry);
-            string orderBy = BxCoreUtility.DBColumnName(ObneTecDataSet.Me.PurchaseQuotations_Lines.VisualOrderSBOColumn);
-            ObneTecDataSet.PurchaseQuotations_LinesDataTable table = Lines_QueryDataTable(filter, orderBy);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry);
+            string orderBy = BxCoreUtility.DBColumnName(BxPPSDataSet.Me.PurchaseQuotations_Lines.VisualOrderSBOColumn);
+            BxPPSDataSet.PurchaseQuotations_LinesDataTable table = Lines_QueryDataTable(filter, orderBy);
             int readRowNum = 0;
             int prevVisKey = -1;
-            foreach (ObneTecDataSet.PurchaseQuotations_LinesRow row in table)
+            foreach (BxPPSDataSet.PurchaseQuotations_LinesRow row in table)
             {
                 readRowNum++;
                 // The first line has no preceding line, so nothing is added before it.
@@ -112,7 +112,7 @@ namespace LormeLin
                 {
                     // Counts the distribution rows attached after the previous line's visual
                     // position.
-                    string q = "SELECT COUNT(1) as CC FROM [POR10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum = " + BxCoreUtility.ToSQLString(prevVisKey);
+                    string q = "SELECT COUNT(1) as CC FROM [PQT10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum = " + BxCoreUtility.ToSQLString(prevVisKey);
                     using (TxISQLRecordset rst = myTransaction.GetRecordset(q))
                     {
                         if (!rst.EoF)
@@ -140,14 +140,14 @@ namespace LormeLin
         /// </summary>
         public virtual int Lines_GetGridRowNumberFromLineNumber(int docEntry, int lineNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber);
-            ObneTecDataSet.PurchaseQuotations_LinesDataTable table = Lines_QueryDataTable(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber);
+            BxPPSDataSet.PurchaseQuotations_LinesDataTable table = Lines_QueryDataTable(filter, null);
             if (table.Count != 1) return -1;
-            ObneTecDataSet.PurchaseQuotations_LinesRow row = table[0];
+            BxPPSDataSet.PurchaseQuotations_LinesRow row = table[0];
             int previousLinesInStandardDistributions = 0;
             // Uses < so that only distribution blocks above this line shift it, not the block that
             // follows it.
-            string q2 = "SELECT COUNT(1) as CC FROM [POR10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum < " + BxCoreUtility.ToSQLString(row.VisualOrderSBO);
+            string q2 = "SELECT COUNT(1) as CC FROM [PQT10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum < " + BxCoreUtility.ToSQLString(row.VisualOrderSBO);
             using (TxISQLRecordset rst = myTransaction.GetRecordset(q2))
             {
                 if (!rst.EoF)

@@ -19,19 +19,19 @@ namespace LormeLin
             myTransaction = transaction;
         }
 
-        public virtual ObneTecDataSet.PurchaseRequestsDataTable QueryDataTable(string filter, string orderBy)
+        public virtual BxPPSDataSet.PurchaseRequestsDataTable QueryDataTable(string filter, string orderBy)
         {
-            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequestsDataTable>(filter, orderBy);
+            return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseRequestsDataTable>(filter, orderBy);
         }
 
         /// <summary>
         /// Returns null when no request has this number and throws when more than one does.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseRequestsRow GetByDocNumber(int docNumber)
+        public virtual BxPPSDataSet.PurchaseRequestsRow GetByDocNumber(int docNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests.DocNumSBOColumn, docNumber);
-            ObneTecDataSet.PurchaseRequestsRow row = null;
-            ObneTecDataSet.PurchaseRequestsDataTable table = QueryDataTable(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests.DocNumSBOColumn, docNumber);
+            BxPPSDataSet.PurchaseRequestsRow row = null;
+            BxPPSDataSet.PurchaseRequestsDataTable table = QueryDataTable(filter, null);
             if (table != null && table.Count == 1) row = table[0];
             else if (table.Count > 1) throw new Exception("More than one Purchase Requests found for filter: " + filter);
             return row;
@@ -40,11 +40,11 @@ namespace LormeLin
         /// <summary>
         /// Same contract as GetByDocNumber: null for no match, an exception for several.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseRequestsRow GetByDocEntry(int docEntry)
+        public virtual BxPPSDataSet.PurchaseRequestsRow GetByDocEntry(int docEntry)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests.DocEntrySBOColumn, docEntry);
-            ObneTecDataSet.PurchaseRequestsRow row = null;
-            ObneTecDataSet.PurchaseRequestsDataTable table = QueryDataTable(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests.DocEntrySBOColumn, docEntry);
+            BxPPSDataSet.PurchaseRequestsRow row = null;
+            BxPPSDataSet.PurchaseRequestsDataTable table = QueryDataTable(filter, null);
             if (table != null && table.Count == 1) row = table[0];
             else if (table.Count > 1) throw new Exception("More than one Purchase Requests found for filter: " + filter);
             return row;
@@ -54,10 +54,10 @@ namespace LormeLin
         /// Builds one OR-joined filter with one (DocEntry AND LineNum) pair per requested line, so
         /// all lines come back in a single query.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseRequests_LinesDataTable Lines_QueryByDocEntriesAndLineNumbers(BxDictionary<int, List<int>> docEntriesAndLineNumbers)
+        public virtual BxPPSDataSet.PurchaseRequests_LinesDataTable Lines_QueryByDocEntriesAndLineNumbers(BxDictionary<int, List<int>> docEntriesAndLineNumbers)
         {
             // A null or empty map returns a new empty table and no query is run.
-            if (docEntriesAndLineNumbers == null || docEntriesAndLineNumbers.Count == 0) return ObneTecDataSet.Me.NewPurchaseRequests_LinesDataTable();
+            if (docEntriesAndLineNumbers == null || docEntriesAndLineNumbers.Count == 0) return BxPPSDataSet.Me.NewPurchaseRequests_LinesDataTable();
             string filter = "";
             foreach (int docEntry in docEntriesAndLineNumbers.Keys)
             {
@@ -66,29 +66,29 @@ namespace LormeLin
                     // The separator goes in only after the first pair, so the filter never starts
                     // with OR.
                     if(!BxCoreUtility.IsEmpty(filter)) filter += " OR ";
-                    filter += "(" + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber) + ")";
+                    filter += "(" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber) + ")";
                 }
             }
-            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequests_LinesDataTable>(filter, null);
+            return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseRequests_LinesDataTable>(filter, null);
         }
 
         /// <summary>
         /// Returns null when the line is not found and throws if the pair matches more than one
         /// row.
         /// </summary>
-        public virtual ObneTecDataSet.PurchaseRequests_LinesRow Lines_GetByDocEntryAndLineNumber(int docEntry, int lineNumber)
+        public virtual BxPPSDataSet.PurchaseRequests_LinesRow Lines_GetByDocEntryAndLineNumber(int docEntry, int lineNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber);
-            ObneTecDataSet.PurchaseRequests_LinesRow row = null;
-            ObneTecDataSet.PurchaseRequests_LinesDataTable table = myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequests_LinesDataTable>(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber);
+            BxPPSDataSet.PurchaseRequests_LinesRow row = null;
+            BxPPSDataSet.PurchaseRequests_LinesDataTable table = myTransaction.QueryDataTable<BxPPSDataSet.PurchaseRequests_LinesDataTable>(filter, null);
             if (table != null && table.Count == 1) row = table[0];
             else if (table.Count > 1) throw new Exception("More than one Purchase Requests Line found for filter: " + filter);
             return row;
         }
 
-        public virtual ObneTecDataSet.PurchaseRequests_LinesDataTable Lines_QueryDataTable(string filter, string orderBy)
+        public virtual BxPPSDataSet.PurchaseRequests_LinesDataTable Lines_QueryDataTable(string filter, string orderBy)
         {
-            return myTransaction.QueryDataTable<ObneTecDataSet.PurchaseRequests_LinesDataTable>(filter, orderBy);
+            return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseRequests_LinesDataTable>(filter, orderBy);
         }
 
         /// <summary>
@@ -98,12 +98,12 @@ namespace LormeLin
         /// </summary>
         public virtual int Lines_GetLineNumberFromGridRowNumber(int docEntry, int gridRowNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry);
-            string orderBy = BxCoreUtility.DBColumnName(ObneTecDataSet.Me.PurchaseRequests_Lines.VisualOrderSBOColumn);
-            ObneTecDataSet.PurchaseRequests_LinesDataTable table = Lines_QueryDataTable(filter, orderBy);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry);
+            string orderBy = BxCoreUtility.DBColumnName(BxPPSDataSet.Me.PurchaseRequests_Lines.VisualOrderSBOColumn);
+            BxPPSDataSet.PurchaseRequests_LinesDataTable table = Lines_QueryDataTable(filter, orderBy);
             int readRowNum = 0;
             int prevVisKey = -1;
-            foreach (ObneTecDataSet.PurchaseRequests_LinesRow row in table)
+            foreach (BxPPSDataSet.PurchaseRequests_LinesRow row in table)
             {
                 readRowNum++;
                 // The first line has no preceding line, so nothing is added before it.
@@ -111,7 +111,7 @@ namespace LormeLin
                 {
                     // Counts the distribution rows attached after the previous line's visual
                     // position.
-                    string q = "SELECT COUNT(1) as CC FROM [POR10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum = " + BxCoreUtility.ToSQLString(prevVisKey);
+                    string q = "SELECT COUNT(1) as CC FROM [PRQ10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum = " + BxCoreUtility.ToSQLString(prevVisKey);
                     using (TxISQLRecordset rst = myTransaction.GetRecordset(q))
                     {
                         if (!rst.EoF)
@@ -137,13 +137,13 @@ namespace LormeLin
         /// </summary>
         public virtual int Lines_GetGridRowNumberFromLineNumber(int docEntry, int lineNumber)
         {
-            string filter = BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(ObneTecDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber);
-            ObneTecDataSet.PurchaseRequests_LinesDataTable table = Lines_QueryDataTable(filter, null);
+            string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber);
+            BxPPSDataSet.PurchaseRequests_LinesDataTable table = Lines_QueryDataTable(filter, null);
             if (table.Count != 1) return -1;
-            ObneTecDataSet.PurchaseRequests_LinesRow row = table[0];
+            BxPPSDataSet.PurchaseRequests_LinesRow row = table[0];
             int previousLinesInStandardDistributions = 0;
             // Uses < so that only blocks above this line shift it, not the block that follows it.
-            string q2 = "SELECT COUNT(1) as CC FROM [POR10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum < " + BxCoreUtility.ToSQLString(row.VisualOrderSBO);
+            string q2 = "SELECT COUNT(1) as CC FROM [PRQ10] WHERE DocEntry = " + BxCoreUtility.ToSQLString(docEntry) + " AND AftLineNum < " + BxCoreUtility.ToSQLString(row.VisualOrderSBO);
             using (TxISQLRecordset rst = myTransaction.GetRecordset(q2))
             {
                 if (!rst.EoF)

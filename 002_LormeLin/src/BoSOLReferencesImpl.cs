@@ -68,7 +68,7 @@ namespace LormeLin
 			// a recommendation that was grouped with another one IS a backup recommendation
 			// => do not include into the grouping process
 			string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.MTOScenarioColumn, scenarioCode)
-			              + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.pending));
+			              + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation));
 			// Backup recommendations of a group are filtered out by the pending status, so only
 			// references still awaiting creation are grouped.
 			return ExecuteQueryForGrouping(filter);
@@ -86,7 +86,7 @@ namespace LormeLin
 			// a recommendation that was grouped with another one IS a backup recommendation
 			// => do not include into the grouping process
 			string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.MTOScenarioColumn, scenarioCode)
-						  + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.pending))
+						  + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation))
 						  + (  (referenceLineCodes.Count == 0 )
 							? ""
 							: " AND " + BxCoreUtility.ClauseNOTIN(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.CodeColumn, referenceLineCodes ));
@@ -140,8 +140,8 @@ namespace LormeLin
 			// first, check the not-yet-created runs
 			string filter =
 				BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.MTOScenarioColumn, scenarioRow.MRPScenarioCodeSBO)
-			  + " AND (" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.completed))
-			  + " OR " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.started))
+			  + " AND (" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated))
+			  + " OR " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreationStarted))
 			  + ")";
 			// One row is enough to answer the question, so both queries are limited to 1.
 			BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable dt_srorders =
@@ -168,7 +168,7 @@ namespace LormeLin
 			// first, check the not-yet-created runs
 			string filter = 
 				BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.MTOScenarioColumn, scenarioRow.MRPScenarioCodeSBO)
-			  + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.pending));
+			  + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation));
 			BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable dt_srorders =
 				myTransaction.QueryDataTable<BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable>(filter, null, 1);
 
@@ -313,7 +313,7 @@ namespace LormeLin
 			BxPPSDataSet.PurchaseOrders_LinesRow puol = puo.Lines[0];
 			BxPPSDataSet.ItemsRow itemRow = BxPPSBOFactoryImpl.Me.GetItems(myTransaction).GetByItemCode(puol.ItemCodeSBO);
 			BxPPSDataSet.OrderRecomTopOrderLinesReferenceRow columnToAdd = solReferences.NewOrderRecomTopOrderLinesReferenceRow();
-			BxCoreUtility.SetCodeAndName(columnToAdd, code++, true);
+			CalriBex.DataObjects.BxPPSDataObjectSet.SetCodeAndName(columnToAdd, code++, true);
 			columnToAdd.BeginDate = prodOrderSOLRef.BeginDate;
 			columnToAdd.BeginTime = prodOrderSOLRef.BeginTime;
 			columnToAdd.Currency = puol.PriceCurrencySBO;
@@ -638,7 +638,7 @@ namespace LormeLin
 			// overwriting any code already set.
 			foreach (BxPPSDataSet.OrderRecomTopOrderLinesReferenceRow row in table)
 			{
-				BxCoreUtility.SetCodeAndName(row, seq.GetNextNumber(), false);
+				CalriBex.DataObjects.BxPPSDataObjectSet.SetCodeAndName(row, seq.GetNextNumber(), false);
 				myTransaction.InsertDataRow(row);
 			}
 		}
@@ -670,7 +670,7 @@ namespace LormeLin
 				BxPPSDataSet.ItemsRow iRow = items.FindByItemCode(oRec.ItemCodeSBO);
 				BxPPSDataSet.BusinessPartnersRow bpRow = BxPPSBOFactoryImpl.Me.GetBusinessPartners(myTransaction).GetByCardCode(oRec.CardCodeSBO);
 				BxPPSDataSet.OrderRecomTopOrderLinesReferenceRow sol = dt.NewOrderRecomTopOrderLinesReferenceRow();
-				BxCoreUtility.SetCodeAndName(sol, seq.GetNextNumber(), false);
+				CalriBex.DataObjects.BxPPSDataObjectSet.SetCodeAndName(sol, seq.GetNextNumber(), false);
 				switch (oRec.TopOrderType)
 				{
 					case BxPPSDataSet.VVOrderTypeEnum.SalesOrder:
@@ -743,7 +743,7 @@ namespace LormeLin
 				// Purchase-type quantities are converted by the item's purchase items per unit.
 				// For example, 4 recommended units with a factor of 12 give 48. Production
 				// quantities are taken unchanged.
-				if (oRec.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.Purchase || oRec.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseQuotation || oRec.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseRequest)
+				if (oRec.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseOrder || oRec.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseQuotation || oRec.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseRequest)
 				{
 					sol.Quantity = oRec.QuantitySBO * iRow.PurchaseItemsPerUnitSBO;
 				}
@@ -753,7 +753,7 @@ namespace LormeLin
 				}
 				sol.ReleaseDate = sol.BeginDate;
 				sol.TopOrderType = oRec.TopOrderType;
-				sol.Status = BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.pending;
+				sol.Status = BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation;
 				sol.User = myTransaction.DBConnectionParams.UserName;
 				// The vendor is set only when the card code resolves to a business partner.
 				if (bpRow != null)
@@ -896,7 +896,7 @@ namespace LormeLin
 				}
 
 				string sql = "UPDATE " + orClause
-						   + " SET " + BxCoreUtility.ClauseEQForUpdate(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.started))
+						   + " SET " + BxCoreUtility.ClauseEQForUpdate(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreationStarted))
 						   + ", " + BxCoreUtility.ClauseEQForUpdate(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.OrderTypeColumn, BxPPSDataSet.VVMRPOrderType.ToString(orderRow.OrderTypeSBO))
 						   + ", " + BxCoreUtility.ClauseEQForUpdate(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.ScheduledDateColumn, orderRow.DueDateSBO)
 						   + ", " + BxCoreUtility.ClauseEQForUpdate(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.PriceColumn, orderRow.PriceSBO)
@@ -905,7 +905,7 @@ namespace LormeLin
 				// This undoes the factor applied in CreateFromRecommendations. For example, a
 				// recommendation of 48 with 12 purchase items per unit stores 4 on the reference.
 				// A factor of 0 throws DivideByZeroException in decimal division.
-				if (orderRow.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.Purchase ||
+				if (orderRow.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseOrder ||
 					orderRow.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseQuotation ||
 					orderRow.OrderTypeSBO == BxPPSDataSet.VVMRPOrderTypeEnum.PurchaseRequest)
 				{
@@ -988,7 +988,7 @@ namespace LormeLin
 			string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecommendation.StatusSBOColumn, "D")
 				          + " AND EXISTS (SELECT 1 FROM " + BxCoreUtility.QDBTableName(solref)
 				          + " WHERE " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecommendation.DocEntrySBOColumn, solref.RecommendationDocEntryColumn)
-				          + " AND " + BxCoreUtility.ClauseEQ(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.pending))
+				          + " AND " + BxCoreUtility.ClauseEQ(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation))
 				          + ")";
 			BxPPSDataSet.OrderRecommendationDataTable dt =
 				myTransaction.QueryDataTable<BxPPSDataSet.OrderRecommendationDataTable>(filter, null);
@@ -996,7 +996,7 @@ namespace LormeLin
 			SetCreationStarted(dt, allowOrderTypeChange, out errorMessages, out skip1);
 
 			// fetch all SOL references in the 'started' state
-			filter = BxCoreUtility.ClauseEQ(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.started));
+			filter = BxCoreUtility.ClauseEQ(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreationStarted));
 			if (!BxCoreUtility.IsEmpty(scenarioCode))
 				filter += " AND " + BxCoreUtility.ClauseEQ(solref.MTOScenarioColumn, scenarioCode);
 			BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable pendingSOLRefs = 
@@ -1063,11 +1063,11 @@ namespace LormeLin
 							   + BxCoreUtility.ClauseEQ(prodord.MTOScenarioColumn, string.Empty) + ") " 
 								  // first search for orders that are not yet fixed
 							   + " ORDER BY " + BxCoreUtility.QDBColumnName(prodord.AbsoluteEntrySBOColumn) + " DESC";
-						// The first search skips frozen and manually planned orders. The fallback
+						// The first search skips closed and cancelled orders (the ERP status has no planning-only states). The fallback
 						// repeats it without any status condition, so a rerun after a partial
 						// repair can still find orders this method already set to manual planning.
-						filter = BxCoreUtility.ClauseNE(prodord.StatusColumn, BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.frozen))
-							    + " AND " + BxCoreUtility.ClauseNE(prodord.StatusColumn, BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.manualPlan))
+						filter = BxCoreUtility.ClauseNE(prodord.StatusColumn, BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.Closed))
+							    + " AND " + BxCoreUtility.ClauseNE(prodord.StatusColumn, BxPPSDataSet.VVProductionOrderStatus.ToString(BxPPSDataSet.VVProductionOrderStatusEnum.Cancelled))
 							   + " AND " + quantityFilter + orderFilter;
 						BxPPSDataSet.ProductionOrdersDataTable prodord2 = myTransaction.QueryDataTable<BxPPSDataSet.ProductionOrdersDataTable>(filter, null);
 						if (prodord2 == null || prodord2.Count == 0)
@@ -1161,7 +1161,7 @@ namespace LormeLin
 
 							// set the order record to completed
 							string completedUpdate = "UPDATE " + BxCoreUtility.QDBTableName(solref)
-								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.completed))
+								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated))
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.ProductionOrderDocEntryColumn, poRow.AbsoluteEntrySBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.ProductionOrderDocNumberColumn, poRow.DocumentNumberSBO);
 							// This covers the reference itself or, after a split match, every
@@ -1325,7 +1325,7 @@ namespace LormeLin
 							// set the order record to completed
 							BxPPSDataSet.PurchaseOrdersRow purchase = BxPPSBOFactoryImpl.Me.GetPurchaseOrders(myTransaction).GetByDocEntry(puRow.DocEntrySBO);
 							sql = "UPDATE " + BxCoreUtility.QDBTableName(solref)
-								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.completed))
+								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated))
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseOrderDocEntryColumn, puRow.DocEntrySBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseOrderDocNumberColumn, purchase.DocNumSBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseOrderDocLineColumn, puRow.LineNumSBO);
@@ -1450,7 +1450,7 @@ namespace LormeLin
 							// set the order record to completed
 							BxPPSDataSet.PurchaseQuotationsRow quot = BxPPSBOFactoryImpl.Me.GetPurchaseQuotations(myTransaction).GetByDocEntry(purchQuotationRow.DocEntrySBO);
 							sql = "UPDATE " + BxCoreUtility.QDBTableName(solref)
-								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.completed))
+								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated))
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseQuotationDocEntryColumn, purchQuotationRow.DocEntrySBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseQuotationDocNumberColumn, quot.DocNumSBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseQuotationDocLineColumn, purchQuotationRow.LineNumSBO);
@@ -1573,7 +1573,7 @@ namespace LormeLin
 							// set the order record to completed
 							BxPPSDataSet.PurchaseRequestsRow requt = BxPPSBOFactoryImpl.Me.GetPurchaseRequests(myTransaction).GetByDocEntry(purchRequestRow.DocEntrySBO);
 							sql = "UPDATE " + BxCoreUtility.QDBTableName(solref)
-								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.completed))
+								+ " SET " + BxCoreUtility.ClauseEQForUpdate(solref.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.OrderCreated))
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseRequestDocEntryColumn, purchRequestRow.DocEntrySBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseRequestDocNumberColumn, requt.DocNumSBO)
 								+ ", " + BxCoreUtility.ClauseEQForUpdate(solref.PurchaseRequestDocLineColumn, purchRequestRow.LineNumSBO);
@@ -1999,7 +1999,7 @@ namespace LormeLin
 				// Only pending references lead to scenarios. Duplicate recommendation entries are
 				// collapsed.
 				if (!recomDocEntries.Contains(sol.RecommendationDocEntry)
-					&& sol.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.pending)
+					&& sol.Status == BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation)
 				{
 					recomDocEntries.Add(sol.RecommendationDocEntry);
 				}

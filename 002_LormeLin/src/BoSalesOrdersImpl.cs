@@ -331,7 +331,7 @@ namespace LormeLin {
                 " ON r." + BxCoreUtility.DBColumnName(BxPPSDataSet.Me.SalesOrders_Lines.ItemCodeSBOColumn) + " = i." + BxCoreUtility.DBColumnName(BxPPSDataSet.Me.Items.ItemCodeSBOColumn);
 
             query += " WHERE o." + BxCoreUtility.DBColumnName(BxPPSDataSet.Me.SalesOrders.DocumentStatusSBOColumn) + " <> " +
-                BxCoreUtility.ToSQLString(BxPPSDataSet.VVSalesOrderStatus.ToString(BxPPSDataSet.VVSalesOrderStatusEnum.SALES_ORDER_STATUS_COMPLETED)) +
+                BxCoreUtility.ToSQLString(BxPPSDataSet.VVSalesOrderStatus.ToString(BxPPSDataSet.VVSalesOrderStatusEnum.Closed)) +
                 " AND ( r." + BxCoreUtility.DBColumnName(BxPPSDataSet.Me.SalesOrders_Lines.MTOScenarioColumn) + " IS NULL " +
                 " OR r." + BxCoreUtility.DBColumnName(BxPPSDataSet.Me.SalesOrders_Lines.MTOScenarioColumn) + " = '' ) " +
                 " AND r." + BxCoreUtility.DBColumnName(BxPPSDataSet.Me.SalesOrders_Lines.OpenQuantitySBOColumn) + " > 0" + 

@@ -294,7 +294,7 @@ namespace LormeLin {
         /// false if only the sub data rows (the content) shall be deleted but the rows not.</param>
         /// <returns></returns>
         public virtual bool MRPScenario_DeleteScenarioAndReferences(BxDBConnectionParams session, int absEntry, out string errorMessage, bool deleteScenario) {
-            using (BxIDALTransaction tx = StartReadOnlyTransaction(session)) {
+            using (BxIDALTransaction tx = StartReadWriteTransaction(session)) {
                 try {
                     // errorMessage is an out parameter and is set by the business call. If an
                     // exception is thrown, the caller receives the exception instead of a message.
@@ -338,7 +338,7 @@ namespace LormeLin {
         /// <param name="session"></param>
         /// <param name="absEntry"></param>
         public virtual void MRPScenario_DeleteScenario(BxDBConnectionParams session, int absEntry) {
-            using (BxIDALTransaction tx = StartReadOnlyTransaction(session)) {
+            using (BxIDALTransaction tx = StartReadWriteTransaction(session)) {
                 try {
                     // Removes the scenario together with its child rows in one business call. A
                     // failure rolls the whole removal back.
@@ -359,7 +359,7 @@ namespace LormeLin {
         /// <param name="absEntry"></param>
         /// <param name="calculatedAt"></param>
         public virtual void MRPScenario_UpdateScenarioRecommendationCalculatedDateTime_FromSBO882(BxDBConnectionParams session, int absEntry, DateTime calculatedAt) {
-            using (BxIDALTransaction tx = StartReadOnlyTransaction(session)) {
+            using (BxIDALTransaction tx = StartReadWriteTransaction(session)) {
                 try {
                     // The calculated time is written to the scenario, keyed by absEntry, which the
                     // summary describes as equal to DocEntry and ScenarioCode.

@@ -49,7 +49,7 @@ CREATE TABLE [QUT1] ([ConsumeFCT] nvarchar(100), [OpenCreQty] numeric(19,6), [De
 CREATE TABLE [RDR1] ([ConsumeFCT] nvarchar(100), [OpenCreQty] numeric(19,6), [DelivrdQty] numeric(19,6), [DiscPrcnt] numeric(19,6), [DocEntry] int, [ItemCode] nvarchar(100), [LineNum] int, [NumPerMsr] numeric(19,6), [OpenQty] numeric(19,6), [Currency] nvarchar(100), [Project] nvarchar(100), [Quantity] numeric(19,6), [ShipDate] datetime, [LineStatus] nvarchar(100), [LineTotal] numeric(19,6), [TreeType] nvarchar(1), [unitMsr] nvarchar(100), [Price] numeric(19,6), [VisOrder] int, [WhsCode] nvarchar(100));
 CREATE TABLE [RDR10] ([DocEntry] int, [AftLineNum] int);
 CREATE TABLE [RPD1] ([AcctCode] nvarchar(100), [BaseEntry] int, [BaseRef] nvarchar(100), [BaseType] int, [BaseLine] int, [OcrCode] nvarchar(100), [DocEntry] int, [ItemCode] nvarchar(50), [LineNum] int, [ObjType] nvarchar(100), [Quantity] numeric(19,6), [LineStatus] nvarchar(100), [StockPrice] numeric(19,6), [VisOrder] int, [WhsCode] nvarchar(100));
-CREATE TABLE [WOR1] ([BaseQty] numeric(19,6), [OcrCode] nvarchar(100), [DocEntry] int, [IssuedQty] numeric(19,6), [ItemCode] nvarchar(100), [ItemType] int, [LineNum] int, [PlannedQty] numeric(19,6), [IssueType] nvarchar(1), [VisOrder] int, [wareHouse] nvarchar(100));
+CREATE TABLE [WOR1] ([BaseQty] numeric(19,6), [OcrCode] nvarchar(100), [DocEntry] int, [IssuedQty] numeric(19,6), [ItemCode] nvarchar(100), [ItemType] int, [LineNum] int, [PlannedQty] numeric(19,6), [IssueType] nvarchar(1), [VisOrder] int, [wareHouse] nvarchar(100), [Project] nvarchar(20));
 INSERT INTO [CINF] ([Version]) VALUES (900000);
 INSERT INTO [ONNM] ([ObjectCode], [AutoKey]) VALUES ('199', 1);
 INSERT INTO [ONNM] ([ObjectCode], [AutoKey]) VALUES ('200', 1);
