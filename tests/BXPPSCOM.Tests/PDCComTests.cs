@@ -197,6 +197,7 @@ namespace BXPPSCOM.Tests
             Assert.Equal("Length", Assert.Single(parameters.Rows.Cast<DataRow>())["ParameterName"]);
             Assert.Equal("mm", parameters.Rows[0]["UoM"]);
             Assert.Single(Read(myCom.QualityAssuranceGetParametersForManufacturingOperation("CUT"), "ManufacturingOperationParameters").Rows.Cast<DataRow>());
+            Assert.Equal("mm", Assert.Single(Read(myCom.OperationParameterTypesQueryAll(), "OperationParameterTypes").Rows.Cast<DataRow>())["UoM"]);
 
             BxPPSDataSetModel model = new BxPPSDataSetModel();
             object[] journal = { "JournalRowType", (int)BxPPSDataSet.VVQAJournalRowTypeEnum.ProductionOrderOperation, "PDCState", 8, "QualityCode", "" };

@@ -437,9 +437,66 @@ namespace CalriBex {
             public FPMaterialRequirementsReportRow NewFPMaterialRequirementsReportRow() => ((FPMaterialRequirementsReportRow)(this.NewRow()));
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new FPMaterialRequirementsReportRow(builder);
             protected override global::System.Type GetRowType() => typeof(FPMaterialRequirementsReportRow);
+            private global::System.Data.DataColumn columnCode;
+            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnAllocatedDay;
+            private global::System.Data.DataColumn columnAssemblyWorkCenterCode;
+            private global::System.Data.DataColumn columnComponentItemCode;
+            private global::System.Data.DataColumn columnComponentItemName;
+            private global::System.Data.DataColumn columnItemCode;
+            private global::System.Data.DataColumn columnItemName;
+            private global::System.Data.DataColumn columnMainProductInventoryUoM;
+            private global::System.Data.DataColumn columnMainProductItemCode;
+            private global::System.Data.DataColumn columnMainProductItemName;
+            private global::System.Data.DataColumn columnMainProductRequiredQuantity;
+            private global::System.Data.DataColumn columnMainProductRequiredQuantityProdUoM;
+            private global::System.Data.DataColumn columnPlanDay;
+            private global::System.Data.DataColumn columnPlannedQuantity;
+            private global::System.Data.DataColumn columnPlannedQuantityProdUoM;
+            private global::System.Data.DataColumn columnProdOrderChangeQuantity;
+            private global::System.Data.DataColumn columnReleasedQuantity;
+            private global::System.Data.DataColumn columnShift;
             internal void InitVars() {
+                this.columnCode = base.Columns["Code"];
+                this.columnName = base.Columns["Name"];
+                this.columnAllocatedDay = base.Columns["AllocatedDay"];
+                this.columnAssemblyWorkCenterCode = base.Columns["AssemblyWorkCenterCode"];
+                this.columnComponentItemCode = base.Columns["ComponentItemCode"];
+                this.columnComponentItemName = base.Columns["ComponentItemName"];
+                this.columnItemCode = base.Columns["ItemCode"];
+                this.columnItemName = base.Columns["ItemName"];
+                this.columnMainProductInventoryUoM = base.Columns["MainProductInventoryUoM"];
+                this.columnMainProductItemCode = base.Columns["MainProductItemCode"];
+                this.columnMainProductItemName = base.Columns["MainProductItemName"];
+                this.columnMainProductRequiredQuantity = base.Columns["MainProductRequiredQuantity"];
+                this.columnMainProductRequiredQuantityProdUoM = base.Columns["MainProductRequiredQuantityProdUoM"];
+                this.columnPlanDay = base.Columns["PlanDay"];
+                this.columnPlannedQuantity = base.Columns["PlannedQuantity"];
+                this.columnPlannedQuantityProdUoM = base.Columns["PlannedQuantityProdUoM"];
+                this.columnProdOrderChangeQuantity = base.Columns["ProdOrderChangeQuantity"];
+                this.columnReleasedQuantity = base.Columns["ReleasedQuantity"];
+                this.columnShift = base.Columns["Shift"];
             }
             private void InitClass() {
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCode);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnName);
+                this.columnAllocatedDay = new global::System.Data.DataColumn("AllocatedDay", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnAllocatedDay);
+                this.columnAssemblyWorkCenterCode = new global::System.Data.DataColumn("AssemblyWorkCenterCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnAssemblyWorkCenterCode);
+                this.columnComponentItemCode = new global::System.Data.DataColumn("ComponentItemCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnComponentItemCode);
+                this.columnComponentItemName = new global::System.Data.DataColumn("ComponentItemName", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnComponentItemName);
+                this.columnItemCode = new global::System.Data.DataColumn("ItemCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnItemCode);
+                this.columnItemName = new global::System.Data.DataColumn("ItemName", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnItemName);
+                this.columnMainProductInventoryUoM = new global::System.Data.DataColumn("MainProductInventoryUoM", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMainProductInventoryUoM);
+                this.columnMainProductItemCode = new global::System.Data.DataColumn("MainProductItemCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMainProductItemCode);
+                this.columnMainProductItemName = new global::System.Data.DataColumn("MainProductItemName", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMainProductItemName);
+                this.columnMainProductRequiredQuantity = new global::System.Data.DataColumn("MainProductRequiredQuantity", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMainProductRequiredQuantity);
+                this.columnMainProductRequiredQuantityProdUoM = new global::System.Data.DataColumn("MainProductRequiredQuantityProdUoM", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMainProductRequiredQuantityProdUoM);
+                this.columnPlanDay = new global::System.Data.DataColumn("PlanDay", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPlanDay);
+                this.columnPlannedQuantity = new global::System.Data.DataColumn("PlannedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPlannedQuantity);
+                this.columnPlannedQuantityProdUoM = new global::System.Data.DataColumn("PlannedQuantityProdUoM", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPlannedQuantityProdUoM);
+                this.columnProdOrderChangeQuantity = new global::System.Data.DataColumn("ProdOrderChangeQuantity", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnProdOrderChangeQuantity);
+                this.columnReleasedQuantity = new global::System.Data.DataColumn("ReleasedQuantity", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnReleasedQuantity);
+                this.columnShift = new global::System.Data.DataColumn("Shift", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnShift);
             }
         }
         public partial class FPMaterialRequirementsReportRow : global::System.Data.DataRow {

@@ -133,9 +133,36 @@ namespace CalriBex {
             public OperationParameterTypesRow NewOperationParameterTypesRow() => ((OperationParameterTypesRow)(this.NewRow()));
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new OperationParameterTypesRow(builder);
             protected override global::System.Type GetRowType() => typeof(OperationParameterTypesRow);
+            private global::System.Data.DataColumn columnCode;
+            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnDefaultValueDefault;
+            private global::System.Data.DataColumn columnIsDeleted;
+            private global::System.Data.DataColumn columnMaximumValueDefault;
+            private global::System.Data.DataColumn columnMinimumValueDefault;
+            private global::System.Data.DataColumn columnUoM;
+            private global::System.Data.DataColumn columnValidValues;
+            private global::System.Data.DataColumn columnValueType;
             internal void InitVars() {
+                this.columnCode = base.Columns["Code"];
+                this.columnName = base.Columns["Name"];
+                this.columnDefaultValueDefault = base.Columns["DefaultValueDefault"];
+                this.columnIsDeleted = base.Columns["IsDeleted"];
+                this.columnMaximumValueDefault = base.Columns["MaximumValueDefault"];
+                this.columnMinimumValueDefault = base.Columns["MinimumValueDefault"];
+                this.columnUoM = base.Columns["UoM"];
+                this.columnValidValues = base.Columns["ValidValues"];
+                this.columnValueType = base.Columns["ValueType"];
             }
             private void InitClass() {
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCode);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnName);
+                this.columnDefaultValueDefault = new global::System.Data.DataColumn("DefaultValueDefault", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnDefaultValueDefault);
+                this.columnIsDeleted = new global::System.Data.DataColumn("IsDeleted", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnIsDeleted);
+                this.columnMaximumValueDefault = new global::System.Data.DataColumn("MaximumValueDefault", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMaximumValueDefault);
+                this.columnMinimumValueDefault = new global::System.Data.DataColumn("MinimumValueDefault", typeof(decimal), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnMinimumValueDefault);
+                this.columnUoM = new global::System.Data.DataColumn("UoM", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnUoM);
+                this.columnValidValues = new global::System.Data.DataColumn("ValidValues", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnValidValues);
+                this.columnValueType = new global::System.Data.DataColumn("ValueType", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnValueType);
             }
         }
         public partial class OperationParameterTypesRow : global::System.Data.DataRow {

@@ -379,9 +379,60 @@ namespace CalriBex {
             public SerialNumbersRow NewSerialNumbersRow() => ((SerialNumbersRow)(this.NewRow()));
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new SerialNumbersRow(builder);
             protected override global::System.Type GetRowType() => typeof(SerialNumbersRow);
+            private global::System.Data.DataColumn columnBaseLineNumber;
+            private global::System.Data.DataColumn columnBatchID;
+            private global::System.Data.DataColumn columnExpiryDate;
+            private global::System.Data.DataColumn columnInternalSerialNumber;
+            private global::System.Data.DataColumn columnIsAllocated;
+            private global::System.Data.DataColumn columnItemCode;
+            private global::System.Data.DataColumn columnItemName;
+            private global::System.Data.DataColumn columnLocation;
+            private global::System.Data.DataColumn columnManufactureDate;
+            private global::System.Data.DataColumn columnManufacturerSerialNumber;
+            private global::System.Data.DataColumn columnNotes;
+            private global::System.Data.DataColumn columnReceptionDate;
+            private global::System.Data.DataColumn columnStatus;
+            private global::System.Data.DataColumn columnSystemSerialNumber;
+            private global::System.Data.DataColumn columnWarehouseCode;
+            private global::System.Data.DataColumn columnWarrantyEnd;
+            private global::System.Data.DataColumn columnWarrantyStart;
             internal void InitVars() {
+                this.columnBaseLineNumber = base.Columns["BaseLineNumber"];
+                this.columnBatchID = base.Columns["BatchID"];
+                this.columnExpiryDate = base.Columns["ExpiryDate"];
+                this.columnInternalSerialNumber = base.Columns["InternalSerialNumber"];
+                this.columnIsAllocated = base.Columns["IsAllocated"];
+                this.columnItemCode = base.Columns["ItemCode"];
+                this.columnItemName = base.Columns["ItemName"];
+                this.columnLocation = base.Columns["Location"];
+                this.columnManufactureDate = base.Columns["ManufactureDate"];
+                this.columnManufacturerSerialNumber = base.Columns["ManufacturerSerialNumber"];
+                this.columnNotes = base.Columns["Notes"];
+                this.columnReceptionDate = base.Columns["ReceptionDate"];
+                this.columnStatus = base.Columns["Status"];
+                this.columnSystemSerialNumber = base.Columns["SystemSerialNumber"];
+                this.columnWarehouseCode = base.Columns["WarehouseCode"];
+                this.columnWarrantyEnd = base.Columns["WarrantyEnd"];
+                this.columnWarrantyStart = base.Columns["WarrantyStart"];
             }
             private void InitClass() {
+                this.columnBaseLineNumber = new global::System.Data.DataColumn("BaseLineNumber", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnBaseLineNumber);
+                this.columnBatchID = new global::System.Data.DataColumn("BatchID", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnBatchID);
+                this.columnExpiryDate = new global::System.Data.DataColumn("ExpiryDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnExpiryDate);
+                this.columnInternalSerialNumber = new global::System.Data.DataColumn("InternalSerialNumber", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnInternalSerialNumber);
+                this.columnIsAllocated = new global::System.Data.DataColumn("IsAllocated", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnIsAllocated);
+                this.columnItemCode = new global::System.Data.DataColumn("ItemCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnItemCode);
+                this.columnItemName = new global::System.Data.DataColumn("ItemName", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnItemName);
+                this.columnLocation = new global::System.Data.DataColumn("Location", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnLocation);
+                this.columnManufactureDate = new global::System.Data.DataColumn("ManufactureDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnManufactureDate);
+                this.columnManufacturerSerialNumber = new global::System.Data.DataColumn("ManufacturerSerialNumber", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnManufacturerSerialNumber);
+                this.columnNotes = new global::System.Data.DataColumn("Notes", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnNotes);
+                this.columnReceptionDate = new global::System.Data.DataColumn("ReceptionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnReceptionDate);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnStatus);
+                this.columnSystemSerialNumber = new global::System.Data.DataColumn("SystemSerialNumber", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnSystemSerialNumber);
+                this.columnWarehouseCode = new global::System.Data.DataColumn("WarehouseCode", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnWarehouseCode);
+                this.columnWarrantyEnd = new global::System.Data.DataColumn("WarrantyEnd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnWarrantyEnd);
+                this.columnWarrantyStart = new global::System.Data.DataColumn("WarrantyStart", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnWarrantyStart);
             }
         }
         public partial class SerialNumbersRow : global::System.Data.DataRow {

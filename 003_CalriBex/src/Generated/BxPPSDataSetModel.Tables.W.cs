@@ -323,9 +323,15 @@ namespace CalriBex {
             public WorkCenterTicketTypesRow NewWorkCenterTicketTypesRow() => ((WorkCenterTicketTypesRow)(this.NewRow()));
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new WorkCenterTicketTypesRow(builder);
             protected override global::System.Type GetRowType() => typeof(WorkCenterTicketTypesRow);
+            private global::System.Data.DataColumn columnCode;
+            private global::System.Data.DataColumn columnName;
             internal void InitVars() {
+                this.columnCode = base.Columns["Code"];
+                this.columnName = base.Columns["Name"];
             }
             private void InitClass() {
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCode);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnName);
             }
         }
         public partial class WorkCenterTicketTypesRow : global::System.Data.DataRow {
@@ -346,9 +352,27 @@ namespace CalriBex {
             public WorkJournalRow NewWorkJournalRow() => ((WorkJournalRow)(this.NewRow()));
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) => new WorkJournalRow(builder);
             protected override global::System.Type GetRowType() => typeof(WorkJournalRow);
+            private global::System.Data.DataColumn columnCode;
+            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnEmployeeID;
+            private global::System.Data.DataColumn columnPostingCode;
+            private global::System.Data.DataColumn columnPostingDate;
+            private global::System.Data.DataColumn columnPostingTime;
             internal void InitVars() {
+                this.columnCode = base.Columns["Code"];
+                this.columnName = base.Columns["Name"];
+                this.columnEmployeeID = base.Columns["EmployeeID"];
+                this.columnPostingCode = base.Columns["PostingCode"];
+                this.columnPostingDate = base.Columns["PostingDate"];
+                this.columnPostingTime = base.Columns["PostingTime"];
             }
             private void InitClass() {
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnCode);
+                this.columnName = new global::System.Data.DataColumn("Name", typeof(string), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnName);
+                this.columnEmployeeID = new global::System.Data.DataColumn("EmployeeID", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnEmployeeID);
+                this.columnPostingCode = new global::System.Data.DataColumn("PostingCode", typeof(int), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPostingCode);
+                this.columnPostingDate = new global::System.Data.DataColumn("PostingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPostingDate);
+                this.columnPostingTime = new global::System.Data.DataColumn("PostingTime", typeof(short), null, global::System.Data.MappingType.Element); base.Columns.Add(this.columnPostingTime);
             }
         }
         public partial class WorkJournalRow : global::System.Data.DataRow {
