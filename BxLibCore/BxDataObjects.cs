@@ -17,24 +17,13 @@ namespace BxLibCore {
     }
 
     /// <summary>
-    /// A list of object rows that copies itself from and to a data table of rows of type TRow.
+    /// A list of object rows that copies itself to a data table of rows of type TRow.
     /// </summary>
     public abstract class BxDataObjectList<TRow> : List<BxDataObjectRow<TRow>> where TRow : DataRow {
         /// <summary>
         /// Creates an empty object row of the list's own type.
         /// </summary>
         protected abstract BxDataObjectRow<TRow> NewDataObjectRow();
-
-        /// <summary>
-        /// Appends one object row per row of the table.
-        /// </summary>
-        public void LoadFromDataTable(DataTable dtable) {
-            foreach (TRow row in dtable.Rows) {
-                BxDataObjectRow<TRow> objectRow = NewDataObjectRow();
-                objectRow.LoadFromDataRow(row);
-                Add(objectRow);
-            }
-        }
 
         /// <summary>
         /// Empties the table and adds one row per object row; the new rows are in state Added.

@@ -57,14 +57,11 @@ public class BxLibCoreTests {
     }
 
     [Fact]
-    public void ObjectListCopiesRowsFromAndToATable() {
+    public void ObjectListReplacesATablesRows() {
         DataTable table = new DataTable();
         table.Columns.Add("Code");
-        table.Rows.Add("A");
         table.Rows.Add("B");
-        CodeObjectList list = new CodeObjectList();
-        list.LoadFromDataTable(table);
-        ((CodeObjectRow)list[1]).Code = "C";
+        CodeObjectList list = new CodeObjectList { new CodeObjectRow { Code = "A" }, new CodeObjectRow { Code = "C" } };
         list.SaveToDataTable(table);
         Assert.Equal(new object[] { "A", "C" }, new[] { table.Rows[0]["Code"], table.Rows[1]["Code"] });
     }

@@ -25,7 +25,7 @@ namespace CalriBex.Tests
             source.AddProductionOrders_LinesRow(row);
 
             BxPPSDataObjectSet.ProductionOrders_LinesObjectList list = new BxPPSDataObjectSet.ProductionOrders_LinesObjectList();
-            list.LoadFromDataTable(source);
+            list.LoadFromDataTableWithAllProperties(source);
             BxPPSDataSet.ProductionOrders_LinesDataTable target = BxPPSDataSet.Me.NewProductionOrders_LinesDataTable();
             list.SaveToDataTable(target);
 
