@@ -251,6 +251,14 @@ namespace BxPPSBLLModules
                     itemCodes.Add(line.ItemCode);
             }
             results.Items = Items(itemCodes);
+            // the statistics in their item's unit and portions
+            foreach (FPDailyProductionStatistics statistics in results.ProductionStatistics)
+                foreach (FPItem item in results.Items)
+                    if (item.ItemCode == statistics.ItemCode)
+                    {
+                        statistics.InventoryUoM = item.InventoryUoM;
+                        statistics.ItemsPerProductionUnit = item.ItemsPerProductionUnit;
+                    }
             return results;
         }
 
@@ -336,6 +344,7 @@ namespace BxPPSBLLModules
         {
             FPAssemblyLineStatistics lineStatistics = null;
             Dictionary<string, FPDailyProductionStatistics> byProduct = new Dictionary<string, FPDailyProductionStatistics>();
+            List<FPProductionOrder> counted = new List<FPProductionOrder>();
             foreach (FPProductionOrder order in results.ProductionOrders)
                 foreach (FPAllocation allocation in order.Allocations)
                 {
@@ -364,8 +373,13 @@ namespace BxPPSBLLModules
                         byProduct.Add(order.ProductCode, statistics);
                         results.ProductionStatistics.Add(statistics);
                     }
-                    statistics.PlannedQuantity += order.PlannedQuantity;
-                    statistics.CompletedQuantity += order.CompletedQuantity;
+                    // an order split over several allocations counts once
+                    if (!counted.Contains(order))
+                    {
+                        counted.Add(order);
+                        statistics.PlannedQuantity += order.PlannedQuantity;
+                        statistics.CompletedQuantity += order.CompletedQuantity;
+                    }
                     if (running)
                     {
                         statistics.AssemblyLineQuantity += order.OpenQuantity;
@@ -419,6 +433,7 @@ namespace BxPPSBLLModules
                 FPItem item = items[Str(row, "ItemCode")];
                 item.ItemName = Str(row, "ItemName");
                 item.InventoryUoM = Str(row, "InvntryUom");
+                item.ItemsPerProductionUnit = ((BxPPSDataSet.ItemsRow)row).ItemsPerProductionUnit;
             }
             return new List<FPItem>(items.Values);
         }

@@ -11,7 +11,7 @@ namespace CalriBex
 
     public enum FPAssemblyLineStatus
     {
-    	Working, NotWorking, Malfunction, Stopped, LoginFailed
+    	Working, NotWorking, Malfunction
     }
 
     public enum FPMessageType

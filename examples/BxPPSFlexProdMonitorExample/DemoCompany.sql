@@ -1,7 +1,7 @@
 -- Demo company of the shop-floor monitor. {D:n} and {T:n} are the date and the ERP time (hhmm) n minutes from now; the example fills them in.
-INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('P100', 'Apple pie', 'pc');
-INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('P200', 'Cherry cake', 'pc');
-INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('P300', 'Plum tart', 'pc');
+INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom], [U_BXPNumIP]) VALUES ('P100', 'Apple pie', 'pc', 12);
+INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom], [U_BXPNumIP]) VALUES ('P200', 'Cherry cake', 'pc', 8);
+INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom], [U_BXPNumIP]) VALUES ('P300', 'Plum tart', 'pc', 6);
 INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('M1', 'Flour', 'kg');
 INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('M2', 'Sugar', 'kg');
 INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('M3', 'Apples', 'kg');

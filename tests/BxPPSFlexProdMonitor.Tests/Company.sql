@@ -1,5 +1,5 @@
 -- Line LINE1 and preparation work centre 'prep1' (stored lower-case) on 3 March 2025.
-INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('P100', 'Apple pie', 'pc');
+INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom], [U_BXPNumIP]) VALUES ('P100', 'Apple pie', 'pc', 25);
 INSERT INTO [OITM] ([ItemCode], [ItemName], [InvntryUom]) VALUES ('M1', 'Flour', 'kg');
 INSERT INTO [@BXPWORKCENTER] ([Code], [Name], [U_BXPIsAct]) VALUES ('LINE1', 'Assembly line 1', 'Y');
 INSERT INTO [@BXPWORKCENTER] ([Code], [Name], [U_BXPIsAct]) VALUES ('prep1', 'Dough', 'Y');

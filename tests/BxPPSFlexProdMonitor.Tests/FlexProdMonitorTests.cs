@@ -91,6 +91,16 @@ namespace BxPPSFlexProdMonitor.Tests
             return form;
         }
 
+        /// <summary>Runs a statement on the company database.</summary>
+        private void Execute(string sql, params object[] values)
+        {
+            using (BxADONETTransaction tx = new BxADONETTransaction(myParams, false))
+            {
+                tx.GetRecordset(null).DoQuery(sql, values);
+                tx.Commit();
+            }
+        }
+
         #endregion Helpers
 
         [Fact]
@@ -150,6 +160,39 @@ namespace BxPPSFlexProdMonitor.Tests
             Assert.Equal(FPAllocationStatus.Executing, r.ProductionOrders.Single(o => o.DocEntry == 2).Allocations.Single().AllocationStatus);
             Assert.Equal(FPAssemblyLineStatus.Malfunction, r.AssemblyLines.Single().AssemblyLineStatus);
             Assert.Equal(FPMessageType.Warning, r.Messages.Single().MessageType);
+        }
+
+        [Fact]
+        public void SplitOrderCountsOnceInTheDailyStatistics()
+        {
+            // order 1's line operation goes on after the break in a second allocation
+            Execute("INSERT INTO [@BXPRESALLOCATION] ([Code], [Name], [U_BXPPrOOI], [U_BXPWCCd], [U_BXPDtFr], [U_BXPTmFr], [U_BXPDtTo], [U_BXPTmTo], [U_BXPIsHdr], [U_BXPIsMan], [U_BXPResTy], [U_BXPPrODE], [U_BXPOpSta], [U_BXPAlTyp])"
+                    + " VALUES ('A5', 'A5', 'O1-2', 'LINE1', @p0, 1015, @p0, 1030, 'N', 'N', 1, 1, 0, 6)", Day);
+            FPDailyProductionStatistics stats = myFlexProd.ScheduleForTime(Day.AddHours(10)).ProductionStatistics.Single();
+            Assert.Equal(new[] { 150m, 40m }, new[] { stats.PlannedQuantity, stats.CompletedQuantity });
+        }
+
+        [Fact]
+        public void StatisticsAreInTheItemsUnitAndPortions()
+        {
+            FPDailyProductionStatistics stats = myFlexProd.ScheduleForTime(Day.AddHours(10)).ProductionStatistics.Single();
+            Assert.Equal(new object[] { "pc", 6m, 1.6m }, new object[] { stats.InventoryUoM, stats.PlannedQuantityInPortions, stats.CompletedQuantityInPortions });
+        }
+
+        [Fact]
+        public void LineNameBoxHasTheLineStatusColour()
+        {
+            // working green, in malfunction red
+            foreach (int state in new[] { 0, 5 })
+            {
+                Execute("UPDATE [@BXPRESALLOCATION] SET [U_BXPOpSta] = @p0 WHERE [Code] = 'A2'", state);
+                using (HostForm form = Show(new List<DateTime?>()))
+                using (Bitmap screen = form.Monitor.Paint())
+                {
+                    Color box = screen.GetPixel(30, 270);
+                    Assert.True(state == 0 ? box.G > box.R + 40 : box.R > box.G + 40, box.ToString());
+                }
+            }
         }
 
         [Fact]

@@ -215,15 +215,15 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
                 }
                 if (line != null)
                 {
-                    // Only Stopped and LoginFailed change the colours. Every other status keeps
-                    // the grey default.
-                    if (line.AssemblyLineStatus == FPAssemblyLineStatus.Stopped)
+                    // Only Working and Malfunction change the colours. NotWorking keeps the grey
+                    // default.
+                    if (line.AssemblyLineStatus == FPAssemblyLineStatus.Working)
                     {
                         backColor = Color.DarkGreen;
                         foreColor = Color.Green;
                     }
                     else
-                    if (line.AssemblyLineStatus == FPAssemblyLineStatus.LoginFailed)
+                    if (line.AssemblyLineStatus == FPAssemblyLineStatus.Malfunction)
                     {
                         backColor = Color.DarkRed;
                         foreColor = Color.Red;
