@@ -291,7 +291,7 @@ namespace BxPPSBLLModules
         }
 
         /// <summary>
-        /// The production order lines a booking reports against: the by-products and the materials
+        /// The production order lines a booking reports against: the products and the materials
         /// of the operation (lines referring to it; none for setup and teardown bookings) and the
         /// production order with its main product.
         /// </summary>
@@ -311,12 +311,12 @@ namespace BxPPSBLLModules
             foreach (BxPPSDataSet.ProductionOrders_LinesRow line in Query<BxPPSDataSet.ProductionOrders_LinesDataTable>(connectionParams, "WOR1",
                          "DocEntry = @p0 AND U_BXPOpRef = @p1", "VisOrder, LineNum", docEntry, operationLine.BxID).Rows)
             {
-                BxPPSDataSet.VVBOMRowTypeEnum rowType = (BxPPSDataSet.VVBOMRowTypeEnum)Int(line, "U_BXPRowTy");
-                if (rowType == BxPPSDataSet.VVBOMRowTypeEnum.Operation || rowType == BxPPSDataSet.VVBOMRowTypeEnum.Cost)
-                    continue;
                 BxPPSDataObjectSet.ProductionOrders_LinesObjectRow objectRow = new BxPPSDataObjectSet.ProductionOrders_LinesObjectRow();
                 objectRow.LoadFromDataRowWithAllProperties(line);
-                (rowType == BxPPSDataSet.VVBOMRowTypeEnum.ByProduct ? products : materials).Add(objectRow);
+                if (objectRow.IsProduct)
+                    products.Add(objectRow);
+                else if (objectRow.IsMaterial)
+                    materials.Add(objectRow);
             }
         }
 

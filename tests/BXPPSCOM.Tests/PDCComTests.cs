@@ -102,6 +102,23 @@ namespace BXPPSCOM.Tests
         }
 
         [Fact]
+        public void ItemsInsertedWithCodeNameAndUnitAreFound()
+        {
+            Assert.Equal(new[] { "M1", "P100" }, Read(myCom.ItemsQueryByCodes(new[] { "P100", "M1" }), "Items").Rows.Cast<DataRow>().Select(r => (string)r["ItemCode"]));
+        }
+
+        [Fact]
+        public void RequiredMaterialsAndProductsFollowTheRowTypes()
+        {
+            myCom.ExecuteSQLCommand("INSERT INTO [WOR1] ([DocEntry], [LineNum], [VisOrder], [ItemCode], [PlannedQty], [ItemType], [IssueType], [U_BXPManPl], [U_BXPMSTyp], [U_BXPMRPRs], [U_BXPBxID], [U_BXPRowTy], [U_BXPOpRef]) "
+                + "VALUES (1, 3, 3, 'U1', 1, 4, 'M', 'N', 0, 0, 'L3', 6, 'OP1'), (1, 4, 4, 'F1', 1, 4, 'M', 'N', 0, 0, 'L4', 8, 'OP1')");
+            string materials, products, main, parameters;
+            myCom.BookingGetRequiredMaterialsAndProducts(Booking(BxPPSDataSet.VVPDCPostingCodeEnum.CompletedJob), myCom.ProdOrderLineGetByObjEntry("OP1"), out materials, out products, out main, out parameters);
+            Assert.Equal(new[] { "L1" }, Read(materials, "ProductionOrders_Lines").Rows.Cast<DataRow>().Select(r => (string)r["BxID"]));
+            Assert.Equal(new[] { "L2", "L3" }, Read(products, "ProductionOrders_Lines").Rows.Cast<DataRow>().Select(r => (string)r["BxID"]));
+        }
+
+        [Fact]
         public void TerminalBooksAJobAndProcessesIt()
         {
             string start = CreateProcess(Booking(BxPPSDataSet.VVPDCPostingCodeEnum.StartJob), true);
