@@ -45,7 +45,7 @@ namespace BxDALforADONET
             myParams = dbConnectionParams;
             myReadOnly = readOnly;
             BxCoreUtility.DBTYPE_HANA = dbConnectionParams.DbServerType == BxDBConnectionParams.DbServerTypeEnum.HANADB;
-            if (!readOnly)
+            if (!readOnly || dbConnectionParams.SBOVersion == BxSBOVersion.Unknown)
                 Connection.GetType();
         }
 
@@ -103,7 +103,7 @@ namespace BxDALforADONET
             get { return myParams; }
         }
 
-        /// <summary>Opens the connection (and the transaction) on first use; a read-write transaction opens at once.</summary>
+        /// <summary>Opens the connection (and the transaction) on first use; a read-write transaction, or one whose parameters lack the version, opens at once.</summary>
         private DbConnection Connection
         {
             get

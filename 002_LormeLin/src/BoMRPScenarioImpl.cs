@@ -158,10 +158,11 @@ namespace LormeLin {
 				}
 			}
 
-			// Sales-order lines and SOL references are matched by scenario code, while
+			// Sales-order lines, production-order lines and SOL references are matched by scenario code, while
 			// recommendations and resource plans are matched by absolute entry. The scenario row
 			// goes last so that its code and entry stay valid until every reference is cleared.
 			BxPPSBOFactoryImpl.Me.GetSalesOrders(myTransaction).Lines_RemoveMTOReferencesForScenario(scenarioRow.MRPScenarioCodeSBO);
+			BxPPSBOFactoryImpl.Me.GetProductionOrders(myTransaction).Lines_RemoveMTOReferencesForScenario(scenarioRow.MRPScenarioCodeSBO);
 			BxPPSBOFactoryImpl.Me.GetSOLReferences(myTransaction).RemoveForScenario(scenarioRow.MRPScenarioCodeSBO);
 			BxPPSBOFactoryImpl.Me.GetOrderRecommendations(myTransaction).RemoveForScenario(scenarioRow.AbsoluteEntrySBO);
 			RemoveMRPResourcePlan(scenarioRow.AbsoluteEntrySBO);

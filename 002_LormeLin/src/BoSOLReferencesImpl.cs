@@ -69,8 +69,6 @@ namespace LormeLin
 			// => do not include into the grouping process
 			string filter = BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.MTOScenarioColumn, scenarioCode)
 			              + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation));
-			// Backup recommendations of a group are filtered out by the pending status, so only
-			// references still awaiting creation are grouped.
 			return ExecuteQueryForGrouping(filter);
 		}
 
@@ -1802,6 +1800,8 @@ namespace LormeLin
 			for (int i = 0; i < orderRecomTopOrderLinesReferenceDataTable.Count; i++)
 			{
 				BxPPSDataSet.OrderRecomTopOrderLinesReferenceRow row = orderRecomTopOrderLinesReferenceDataTable[i];
+				if (!BxCoreUtility.IsEmpty(row.BackupRecommendationDocEntry))
+					continue;
 
 				BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable groupDataTable =
 					BxPPSDataSet.Me.NewOrderRecomTopOrderLinesReferenceDataTable();

@@ -135,6 +135,8 @@ namespace LormeLin {
         /// <param name="session">current database connection</param>
         public virtual void AddIncludesForIndexesAndSBOIndexes(BxDBConnectionParams session) {
             string sqlFileName;
+            // A transaction reads the company's version when the parameters do not know it yet.
+            StartReadOnlyTransaction(session).Dispose();
             // Versions from SBO882 onward get their own index script. Any version below that falls
             // back to the older script, so adding a newer version constant needs no change here.
             bool hanaForced = session.SBOVersion >= BxDALHelper.SBOVersion.SBO882;

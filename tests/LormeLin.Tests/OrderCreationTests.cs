@@ -26,6 +26,25 @@ namespace LormeLin.Tests
         }
 
         [Fact]
+        public void AutoGroup_TakesNoBackupOfAnEarlierGroupAsThePrimaryOfAnother()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            // copies of the purchase of 8, one and two days later: a one-day window reaches from each day to the next only
+            BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable later = BxPPSDataSet.Me.NewOrderRecomTopOrderLinesReferenceDataTable();
+            for (int day = 1; day <= 2; day++)
+            {
+                later.ImportRow(c.BT.SOLReferences_QueryForGrouping(c.Params, "SC1").Select("U_BXPQty = 8")[0]);
+                later[day - 1].Code = "N" + day;
+                later[day - 1].ScheduledDate = later[day - 1].ScheduledDate.AddDays(day);
+                later[day - 1].RecommendationDocEntry = 90 + day;
+            }
+            c.BT.SOLReferences_Create(c.Params, later);
+            Assert.Equal(1, c.BT.SOLReferences_AutoGroupRecommendations(c.Params, "SC1", 1));
+            Assert.Equal("8", c.Scalar("SELECT CAST(U_BXPQty AS int) AS V FROM [@BXPMTOORDRSOLREF] WHERE U_BXPDocEn = 92"));
+        }
+
+        [Fact]
         public void AutoGroup_LeavesOutTheReferencesTheUserQueryNames()
         {
             int id;
@@ -67,6 +86,25 @@ namespace LormeLin.Tests
             Assert.Equal("C|21", c.Scalar("SELECT U_BXPStat || '|' || U_BXPWODcE AS V FROM [@BXPMTOORDRSOLREF] WHERE U_BXPDocEn = " + recommendation));
             Assert.Equal("SC1", c.Scalar("SELECT U_BXPMTOSc AS V FROM [OWOR] WHERE DocEntry = 21"));
             Assert.Equal("21", c.Scalar("SELECT U_BXPPrODE AS V FROM [RDR1] WHERE DocEntry = 10 AND LineNum = 0"));
+        }
+
+        [Fact]
+        public void Fixer_LinksTheReferenceToThePurchaseOrderMadeInTheErp()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            // the ERP made purchase order 40 from the purchase recommendation of 10 units (20 items)
+            c.Exec("UPDATE [ORCM] SET Status = 'D' WHERE OrderType = 'P' AND Quantity = 20");
+            BxPPSDataSet ds = new BxPPSDataSet();
+            BxPPSDataSet.PurchaseOrdersRow po = ds.PurchaseOrders.NewPurchaseOrdersRow();
+            po.DocEntrySBO = 40; po.DocNumSBO = 400;
+            BxPPSDataSet.PurchaseOrders_LinesRow pol = ds.PurchaseOrders_Lines.NewPurchaseOrders_LinesRow();
+            pol.DocEntrySBO = 40; pol.LineNumSBO = 0; pol.ItemCodeSBO = "RM1"; pol.QuantitySBO = 10; pol.RowDeliveryDateSBO = Seed.Due.AddDays(-5); pol.WarehouseCodeSBO = "01"; pol.LineStatusSBO = "O";
+            c.Insert(po, pol);
+            string errors;
+            Assert.Equal(1, c.BT.SOLReferences_Fixer(c.Params, "SC1", false, out errors, new List<int>()));
+            Assert.Null(errors);
+            Assert.Equal("C|40", c.Scalar("SELECT U_BXPStat || '|' || U_BXPPUDcE AS V FROM [@BXPMTOORDRSOLREF] WHERE U_BXPQty = 10"));
         }
 
         [Fact]

@@ -63,6 +63,17 @@ namespace LormeLin.Tests
         }
 
         [Fact]
+        public void ScenarioDelete_ClearsTheScenarioFromProductionOrderTopLines()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            c.Exec("UPDATE [WOR1] SET U_BXPMTOSc = 'SC1' WHERE DocEntry = 20");
+            string message;
+            Assert.True(c.BT.MRPScenario_DeleteScenarioAndReferences(c.Params, id, out message, true));
+            Assert.Equal("", c.Scalar("SELECT U_BXPMTOSc AS V FROM [WOR1] WHERE DocEntry = 20"));
+        }
+
+        [Fact]
         public void ScenarioDelete_ThatFailsHalfway_LeavesEverythingInPlace()
         {
             int id;
@@ -123,6 +134,20 @@ namespace LormeLin.Tests
             c.Exec("UPDATE [@BXPMTOORDRSOLREF] SET U_BXPPUDcE = 40, U_BXPPULin = 0 WHERE U_BXPQty = 20");
             Assert.Equal(1, c.BT.SOLReferences_QueryProblems(c.Params, BxPPSDataSet.VVOrderTypeEnum.SalesOrder, 10, 0, 2, 30).Count);
             Assert.Equal(0, c.BT.SOLReferences_QueryProblems(c.Params, BxPPSDataSet.VVOrderTypeEnum.SalesOrder, 10, 0, 10, 30).Count);
+        }
+
+        [Fact]
+        public void QueryProblems_OnNewConnectionParams_ReportsAnEarlyQuotationOfACompanyOfVersion9()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            // purchase quotation line 30/0 delivers 40 days before the sales line is due
+            BxPPSDataSet.PurchaseQuotations_LinesRow q = new BxPPSDataSet().PurchaseQuotations_Lines.NewPurchaseQuotations_LinesRow();
+            q.DocEntrySBO = 30; q.LineNumSBO = 0; q.ItemCodeSBO = "RM1"; q.RowDeliveryDateSBO = Seed.Due.AddDays(-40);
+            c.Insert(q);
+            c.Exec("UPDATE [@BXPMTOORDRSOLREF] SET U_BXPPQDcE = 30, U_BXPPQLin = 0 WHERE U_BXPQty = 20");
+            BxDALInterfaces.BxDBConnectionParams fresh = new BxDALInterfaces.BxDBConnectionParams("local", c.Params.CompanyDB, "manager", "", "ln_English", "sa", "");
+            Assert.Equal(1, c.BT.SOLReferences_QueryProblems(fresh, BxPPSDataSet.VVOrderTypeEnum.SalesOrder, 10, 0, 2, 30).Count);
         }
     }
 }
