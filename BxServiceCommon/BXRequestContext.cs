@@ -9,7 +9,6 @@ namespace BxServiceCommon
     {
         public BXRequestContext(BxDBConnectionParams serviceParams, bool readWrite, int maxDuration)
         {
-            ReadWrite = readWrite;
             MaxDuration = maxDuration;
             ConnectionParams = new BxDBConnectionParams(serviceParams.Server, serviceParams.CompanyDB, serviceParams.UserName, serviceParams.Password,
                 serviceParams.Language, serviceParams.SAUser, serviceParams.SAPassword)
@@ -24,9 +23,6 @@ namespace BxServiceCommon
 
         /// <summary>The company database; actions that don't write read uncommitted data.</summary>
         public BxDBConnectionParams ConnectionParams { get; private set; }
-
-        /// <summary>Set for actions marked BXReadWriteAction.</summary>
-        public bool ReadWrite { get; private set; }
 
         /// <summary>Seconds the action is allowed to take (BXLongAction); 0 when it has no allowance.</summary>
         public int MaxDuration { get; private set; }
