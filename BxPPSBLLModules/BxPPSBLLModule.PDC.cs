@@ -520,18 +520,21 @@ namespace BxPPSBLLModules
                 PDCBookingCreate(connectionParams, booking, null, null, null, null, null, null);
                 stored = PDCBookingGetByCode(connectionParams, Str(booking, "Code"));
             }
-            if (Int(stored, "U_BXPPrcSt") == (int)ProcessState.Processed)
-            {
-                message = "The booking " + Str(stored, "Code") + " has already been processed";
-                return false;
-            }
             try
             {
                 using (BxADONETTransaction tx = new BxADONETTransaction(connectionParams, false))
                 {
-                    Apply(tx, stored);
-                    SetProcessState(tx, stored, ProcessState.Processed, null);
-                    tx.Commit();
+                    // locks the booking's row first, so no other processing changes its state before this one commits
+                    tx.GetRecordset(null).DoQuery("UPDATE " + TAB_BOOKING + " SET U_BXPPrcSt = U_BXPPrcSt WHERE Code = @p0", Str(stored, "Code"));
+                    stored = Query<BxPPSDataSet.PDCBookingDataTable>(tx, TAB_BOOKING, "Code = @p0", null, Str(stored, "Code"))[0];
+                    if (Int(stored, "U_BXPPrcSt") == (int)ProcessState.Processed)
+                        message = "The booking " + Str(stored, "Code") + " has already been processed";
+                    else
+                    {
+                        Apply(tx, stored);
+                        SetProcessState(tx, stored, ProcessState.Processed, null);
+                        tx.Commit();
+                    }
                 }
             }
             catch (Exception e)

@@ -47,7 +47,8 @@ namespace RalbeZo
             foreach (DataRow row in module.PDCBookingsQuery(null, WAITINGFILTER, "Code").Rows)
             {
                 string message;
-                processed &= module.PDCBookingProcess(null, (BxPPSDataSet.PDCBookingRow)row, out message);
+                processed &= module.PDCBookingProcess(null, (BxPPSDataSet.PDCBookingRow)row, out message)
+                             || ((BxPPSDataSet.PDCBookingRow)row).InventoryProcessState == BxPPSDataSet.VVPDCProcessStateEnum.Processed;
             }
             return processed;
         }

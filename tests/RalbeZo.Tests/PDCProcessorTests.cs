@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using System.Web.Http;
 using BxDALforADONET;
 using BxDALInterfaces;
@@ -77,6 +79,21 @@ namespace RalbeZo.Tests
             Assert.Equal(2L, Convert.ToInt64(Value("SELECT U_BXPPrcSt FROM [@BXPPDCBOOKING] WHERE Code = 'B1'")));
             Assert.Equal(1L, Convert.ToInt64(Value("SELECT U_BXPPrcSt FROM [@BXPPDCBOOKING] WHERE Code = 'B2'")));
             Assert.Equal(1L, Convert.ToInt64(Value("SELECT U_BXPRTNum FROM [@BXPPDCBOOKING] WHERE Code = 'B2'")));
+        }
+
+        [Fact]
+        public void ParallelTriggersProcessEachBookingOnce()
+        {
+            using (BxADONETTransaction tx = new BxADONETTransaction(myParams, false))
+            {
+                tx.ExecuteSQL("UPDATE [@BXPPDCBOOKING] SET U_BXPPrOOI = 'OP1'");
+                for (int i = 0; i < 40; i++)
+                    tx.ExecuteSQL("INSERT INTO [@BXPPDCBOOKING] (Code, Name, U_BXPPrOOI, U_BXPPstCd, U_BXPPrcSt, U_BXPCoQty) VALUES ('C" + i + "', 'C', 'OP1', 0, 0, 1)");
+                tx.Commit();
+            }
+            Task<HttpResponseMessage>[] calls = Enumerable.Range(0, 4).Select(i => Task.Run(() => Get("TriggerProcessing?trigger=1"))).ToArray();
+            Assert.All(calls, call => Assert.Equal("true", call.Result.Content.ReadAsStringAsync().Result));
+            Assert.Equal(46m, Convert.ToDecimal(Value("SELECT U_BXPBCQty FROM [@BXPPRODORDEROPER] WHERE Code = 'OP1'")));
         }
 
         [Fact]
