@@ -344,7 +344,7 @@ namespace BxPPSBLLModules
         {
             FPAssemblyLineStatistics lineStatistics = null;
             Dictionary<string, FPDailyProductionStatistics> byProduct = new Dictionary<string, FPDailyProductionStatistics>();
-            List<FPProductionOrder> counted = new List<FPProductionOrder>();
+            HashSet<FPProductionOrder> counted = new HashSet<FPProductionOrder>();
             foreach (FPProductionOrder order in results.ProductionOrders)
                 foreach (FPAllocation allocation in order.Allocations)
                 {
@@ -374,9 +374,8 @@ namespace BxPPSBLLModules
                         results.ProductionStatistics.Add(statistics);
                     }
                     // an order split over several allocations counts once
-                    if (!counted.Contains(order))
+                    if (counted.Add(order))
                     {
-                        counted.Add(order);
                         statistics.PlannedQuantity += order.PlannedQuantity;
                         statistics.CompletedQuantity += order.CompletedQuantity;
                     }
