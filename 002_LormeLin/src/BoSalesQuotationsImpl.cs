@@ -67,7 +67,9 @@ namespace LormeLin
                     filter += "(" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.SalesQuotations_Lines.DocEntrySBOColumn, docEntry) +
                       " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.SalesQuotations_Lines.LineNumSBOColumn, lineNumber) + ")";
                 }
-            // If every key has an empty list, the filter is still empty when this query runs.
+            // If every key has an empty list, the filter is still empty and an empty table is returned.
+            if (BxCoreUtility.IsEmpty(filter))
+                return BxPPSDataSet.Me.NewSalesQuotations_LinesDataTable();
             return myTransaction.QueryDataTable<BxPPSDataSet.SalesQuotations_LinesDataTable>(filter);
         }
 
