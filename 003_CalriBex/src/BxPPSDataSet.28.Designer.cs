@@ -695,7 +695,7 @@ namespace CalriBex {
                 this.GLMethodColumn.ExtendedProperties.Add("BXATTRID", "SetGLAccountBy");
                 this.GLMethodColumn.ExtendedProperties.Add("BXEDITSIZE", 1);
                 this.GLMethodColumn.ExtendedProperties.Add("SBOFIELD", "Y");
-                this.GLMethodColumn.ExtendedProperties.Add("SBOALTCOLNAME", "BuyMsr");
+                this.GLMethodColumn.ExtendedProperties.Add("SBOALTCOLNAME", "GLMethod");
                 this.GLMethodColumn.ExtendedProperties.Add("BXVVCLASSOBJ", global::CalriBex.BxPPSDataSet.VVGLMethod.Me);
                 this.ToleranDayColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
                 this.ToleranDayColumn.ExtendedProperties.Add("BXATTRID", "ToleranceDays");
