@@ -354,8 +354,7 @@ namespace CalriBex {
                         return this.U_BXPAmnt;
                     }
                 }
-                // The setter writes the internal U_BXPAmnt property and does not touch the DBNull
-                // state that IsAmountNull checks.
+                // The setter writes the column, so IsAmountNull reads false afterwards.
                 set {
                     this.U_BXPAmnt = value;
                 }
