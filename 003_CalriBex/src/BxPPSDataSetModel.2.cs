@@ -784,6 +784,8 @@ namespace CalriBex {
                     base.Columns.Add(this.columnWorkCenterCode);
                     this.columnCalculationID = new global::System.Data.DataColumn("CalculationID", typeof(string), null, global::System.Data.MappingType.Element);
                     base.Columns.Add(this.columnCalculationID);
+                    this.Constraints.Add(new global::System.Data.UniqueConstraint("CalcResStructure_1", new global::System.Data.DataColumn[] {
+                                    this.columnCode}, true));
                     // Code and Name are required, so a row missing either is rejected when it is
                     // added. MaxLength makes longer strings fail when they are assigned: Code up
                     // to 50 characters and Name up to 100.
