@@ -270,6 +270,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnReasonCode);
                 this.columnWorkCenter = new global::System.Data.DataColumn("WorkCenter", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorkCenter);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PDCBooking_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
