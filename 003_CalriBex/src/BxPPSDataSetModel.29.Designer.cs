@@ -108,6 +108,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnSeries);
                 this.columnState = new global::System.Data.DataColumn("State", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnState);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PurchaseRequests_1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
                 this.columnBxID.MaxLength = 50;
                 this.columnCancelled.AllowDBNull = false;
                 this.columnCancelled.MaxLength = 1;
