@@ -207,6 +207,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnVisualOrder);
                 this.columnFatherCode = new global::System.Data.DataColumn("FatherCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFatherCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("RecipeLines_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
