@@ -320,6 +320,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnWorkCenterName);
                 this.columnWorkCenterCode = new global::System.Data.DataColumn("WorkCenterCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorkCenterCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ResourceCapacity_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
