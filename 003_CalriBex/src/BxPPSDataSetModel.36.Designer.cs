@@ -591,6 +591,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnSeries);
                 this.columnStartDate = new global::System.Data.DataColumn("StartDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStartDate);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("SalesQuotations_1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
                 this.columnCardCode.Caption = "Card Code";
                 this.columnCardCode.MaxLength = 100;
                 this.columnCardName.Caption = "Card Name";
