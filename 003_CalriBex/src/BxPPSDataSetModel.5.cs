@@ -187,6 +187,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnTimeUoM);
                 this.columnFeature = new global::System.Data.DataColumn("Feature", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFeature);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("OperationResourceRequirements_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 // Code, Name, OperationCode and ResourceType never accept DBNull, so every row
                 // must supply them.
                 this.columnCode.AllowDBNull = false;
