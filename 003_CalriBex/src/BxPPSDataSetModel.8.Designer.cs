@@ -82,6 +82,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnCalculatonID);
                 this.columnStructureID = new global::System.Data.DataColumn("StructureID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStructureID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("CalcResStructCostSchema_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
@@ -671,6 +673,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnCalculationID);
                 this.columnStructureID = new global::System.Data.DataColumn("StructureID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStructureID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("CalcResStructCostType_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
