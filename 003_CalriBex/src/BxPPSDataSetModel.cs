@@ -740,6 +740,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnTimeStamp);
                 this.columnTimeStampOriginal = new global::System.Data.DataColumn("TimeStampOriginal", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTimeStampOriginal);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("AttendanceLog_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 // Code is limited to 50 characters and may not be null.
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
