@@ -590,9 +590,10 @@ namespace CalriBex.DataObjects
 				{
 					if (poHeader.ProductionOrderTypeSBO == VVProductionOrderTypeEnum.Special) poHeader.BaseQuantity = 1;
 
-					// Example: header planned quantity 100 with base quantity 4 gives 25. A base
-					// quantity of 0 on a non-Special order throws DivideByZeroException.
-					PlannedQuantitySBO = poHeader.PlannedQuantitySBO / poHeader.BaseQuantity;
+					// Example: line base quantity 2, header planned quantity 100 with header base
+					// quantity 4 gives 50. A header base quantity of 0 on a non-Special order throws
+					// DivideByZeroException.
+					PlannedQuantitySBO = BaseQuantitySBO * poHeader.PlannedQuantitySBO / poHeader.BaseQuantity;
 				}
 				else if (RowType == VVBOMRowTypeEnum.Operation)
 				{
