@@ -727,6 +727,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnResult8);
                 this.columnTime = new global::System.Data.DataColumn("Time", typeof(short), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTime);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("CalcResults_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
