@@ -1162,7 +1162,17 @@ namespace BXPPSCOM
                       }
                    }
                    var runner = new PrintThreadRunner( reportDoc, 1, this );
-                   var printThread = new Thread( runner.Work );
+                   var printThread = new Thread( () =>
+                   {
+                      try
+                      {
+                         runner.Work();
+                      }
+                      catch( Exception )
+                      {
+                         //already logged in Work
+                      }
+                   } );
                    printThread.CurrentUICulture = Thread.CurrentThread.CurrentUICulture;
                    printThread.Start();
                 }
