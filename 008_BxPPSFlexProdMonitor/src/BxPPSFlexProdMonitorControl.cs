@@ -598,7 +598,15 @@ namespace BxPPSFlexProdMonitor
                 {
                     // Real time follows the server clock when FlexProd is present, and the local
                     // clock otherwise.
-                    realTime = _flexProd.GetCurrentServerTime();
+                    try
+                    {
+                        realTime = _flexProd.GetCurrentServerTime();
+                    }
+                    catch (Exception ex)
+                    {
+                        System.Diagnostics.Debug.WriteLine(ex.ToString());
+                        return;
+                    }
                 }
             }
             myCurrentTime = realTime;
@@ -699,6 +707,7 @@ namespace BxPPSFlexProdMonitor
                 // A drawing error is shown as text on the bitmap instead of escaping OnPaint.
                 myBackground.DrawInfoText(g, ex.Message, true);
             }
+            g.Dispose();
 
             // The bitmap is scaled into the surface, and the bars around it keep the black fill
             // from above.
@@ -1028,6 +1037,17 @@ namespace BxPPSFlexProdMonitor
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                if (myTimer != null)
+                {
+                    myTimer.Stop();
+                    myTimer.Dispose();
+                }
+                myToolTipTimer.Stop();
+                myToolTipTimer.Dispose();
+                myBitmap.Dispose();
             }
             base.Dispose(disposing);
         }
