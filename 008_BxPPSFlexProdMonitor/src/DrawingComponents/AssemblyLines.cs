@@ -494,8 +494,8 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
         private TimeSpan GetTimeAmountForLineLength(int length)
         {
             // Inverse of the mapping in GetXCoordinateForDateTime, using 1800 pixels for the whole
-            // span. This one always reads the configured hours, not the local override.
-            double secondsPerPixel = (double)((double)3600 * myConfiguration.TotalHoursToShow) / (double)1800;
+            // span. Like that mapping, it honours the local override of the total hours.
+            double secondsPerPixel = (double)((double)3600 * TotalHoursToShow) / (double)1800;
             return new TimeSpan(0, 0, Convert.ToInt32(secondsPerPixel * length));
         }
 
