@@ -601,6 +601,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnUserSign);
                 this.columnVersion = new DataColumn("Version", typeof(int), null, System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersion);
+                this.Constraints.Add(new UniqueConstraint("Recipe_1", new DataColumn[] {
+                                this.columnCode}, true));
                 // Code and Name are the only text columns that must be present. Code is limited to
                 // 50 characters and Name to 100.
                 this.columnCode.AllowDBNull = false;

@@ -264,6 +264,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnItemSubGroup);
                 this.columnPriceSchema = new global::System.Data.DataColumn("PriceSchema", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPriceSchema);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Items_1", new global::System.Data.DataColumn[] {
+                                this.columnItemCode}, true));
                 this.columnAvgStdPrice.Caption = "Avg Std Price";
                 this.columnDefaultWarehouse.Caption = "Default Warehouse";
                 this.columnDefaultWarehouse.MaxLength = 100;

@@ -229,6 +229,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnUserSign);
                 this.columnWarehouse = new global::System.Data.DataColumn("Warehouse", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWarehouse);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("OrderRecommendation_1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
                 this.columnAvailableQuantity.Caption = "Available Quantity";
                 this.columnAvailableQuantityWh.Caption = "Available Quantity Wh";
                 this.columnBeginDate.Caption = "Begin Date";

@@ -135,6 +135,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnVendorName);
                 this.columnWarehouse = new global::System.Data.DataColumn("Warehouse", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWarehouse);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("OrderRecomTopOrderLinesReference_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;

@@ -224,6 +224,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnOperationTimeUoM);
                 this.columnTeardownGapUoM = new global::System.Data.DataColumn("TeardownGapUoM", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTeardownGapUoM);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ProductionOrderOperation_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;

@@ -405,6 +405,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnFeature);
                 this.columnProductionOrderOperationID = new global::System.Data.DataColumn("ProductionOrderOperationID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProductionOrderOperationID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ProductionOrderOperationResourceRequirements_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;

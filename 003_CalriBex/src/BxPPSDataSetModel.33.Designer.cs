@@ -169,6 +169,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnToolCode);
                 this.columnWorkCenterCode = new global::System.Data.DataColumn("WorkCenterCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorkCenterCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ResourceAllocation_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;

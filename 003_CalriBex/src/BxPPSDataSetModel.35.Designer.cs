@@ -253,6 +253,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnToolCode);
                 this.columnWorkCenterCode = new global::System.Data.DataColumn("WorkCenterCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWorkCenterCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ResourceCapacitySegment_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
@@ -608,6 +610,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnFeatureLimitExt);
                 this.columnResourceType = new global::System.Data.DataColumn("ResourceType", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnResourceType);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ResourceFeature_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;

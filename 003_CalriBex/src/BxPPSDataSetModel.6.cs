@@ -171,6 +171,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnTopOrderType);
                 this.columnWarehouse = new global::System.Data.DataColumn("Warehouse", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWarehouse);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("ProductionOrders_1", new global::System.Data.DataColumn[] {
+                                this.columnAbsoluteEntry}, true));
                 // AllowDBNull = false makes the column required; adding a row with no value there
                 // throws, unless a DefaultValue fills it, as it does for some of the columns
                 // below.

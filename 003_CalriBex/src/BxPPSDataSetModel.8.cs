@@ -573,6 +573,8 @@ namespace CalriBex {
                 base.Columns.Add(this.columnProductionOrderOperationID);
                 this.columnPurchaseOrderLineExtensionCode = new global::System.Data.DataColumn("PurchaseOrderLineExtensionCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPurchaseOrderLineExtensionCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("PurchaseOrderLineMaterials_1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 // Code, Name, MaterialCode, ProductionOrderMaterialLineID and RowType reject
                 // DBNull. A row must have all of them set before it is added.
                 this.columnCode.AllowDBNull = false;
