@@ -66,6 +66,18 @@ namespace CalriBex.Tests
             Assert.Equal(2, alloc.FindRowsByDocEntry(7).Length);
         }
 
+        [Fact]
+        public void ModelFindByCodeFindsTheRow()
+        {
+            BxPPSDataSetModel.PDCBookingDataTable bookings = new BxPPSDataSetModel().PDCBooking;
+            BxPPSDataSetModel.PDCBookingRow booking = bookings.NewPDCBookingRow();
+            booking["Code"] = booking["Name"] = "B1";
+            FillRequired(booking);
+            bookings.AddPDCBookingRow(booking);
+            Assert.Same(booking, bookings.FindByCode("B1"));
+            Assert.Null(bookings.FindByCode("B2"));
+        }
+
         private static BxPPSDataSet.ProductionOrders_LinesRow AddLine(BxPPSDataSet.ProductionOrders_LinesDataTable lines, int docEntry, int lineNumber)
         {
             BxPPSDataSet.ProductionOrders_LinesRow row = lines.NewProductionOrders_LinesRow();
