@@ -59,7 +59,7 @@ namespace CalriBex {
             public void Recalculate(ProductionOrdersRow poHeader) {
                 if (this.RowType == VVBOMRowTypeEnum.Material) {
                     if (poHeader.Type=="P") poHeader.BaseQuantity = decimal.One;                                
-                    this.PlannedQuantitySBO = poHeader.PlannedQuantitySBO / poHeader.BaseQuantity;                    
+                    this.PlannedQuantitySBO = this.BaseQuantitySBO * poHeader.PlannedQuantitySBO / poHeader.BaseQuantity;                    
                 } else if (this.RowType == VVBOMRowTypeEnum.Operation) {
                     // Zeiteinheit nicht leer
                     if (this.ProductionOrdersOperation.TimeBase == 0.0M) {
