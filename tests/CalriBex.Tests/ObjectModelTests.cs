@@ -34,6 +34,31 @@ namespace CalriBex.Tests
         }
 
         [Fact]
+        public void RecalculateScalesEachMaterialLineByItsOwnBaseQuantity()
+        {
+            BxPPSDataObjectSet.ProductionOrdersObjectRow header = new BxPPSDataObjectSet.ProductionOrdersObjectRow();
+            header.ProductionOrderTypeSBO = BxPPSDataSet.VVProductionOrderTypeEnum.Standard;
+            header.PlannedQuantitySBO = 100;
+            header.BaseQuantity = 4;
+            BxPPSDataObjectSet.ProductionOrders_LinesObjectRow two = new BxPPSDataObjectSet.ProductionOrders_LinesObjectRow { RowType = BxPPSDataSet.VVBOMRowTypeEnum.Material, BaseQuantitySBO = 2 };
+            BxPPSDataObjectSet.ProductionOrders_LinesObjectRow five = new BxPPSDataObjectSet.ProductionOrders_LinesObjectRow { RowType = BxPPSDataSet.VVBOMRowTypeEnum.Material, BaseQuantitySBO = 5 };
+            two.Recalculate(header);
+            five.Recalculate(header);
+            Assert.Equal(50m, two.PlannedQuantitySBO);
+            Assert.Equal(125m, five.PlannedQuantitySBO);
+
+            BxPPSDataSet.ProductionOrdersRow headerRow = BxPPSDataSet.Me.NewProductionOrdersDataTable().NewProductionOrdersRow();
+            headerRow.ProductionOrderTypeSBO = BxPPSDataSet.VVProductionOrderTypeEnum.Standard;
+            headerRow.PlannedQuantitySBO = 100;
+            headerRow.BaseQuantity = 4;
+            BxPPSDataSet.ProductionOrders_LinesRow line = BxPPSDataSet.Me.NewProductionOrders_LinesDataTable().NewProductionOrders_LinesRow();
+            line.RowType = BxPPSDataSet.VVBOMRowTypeEnum.Material;
+            line.BaseQuantitySBO = 5;
+            line.Recalculate(headerRow);
+            Assert.Equal(125m, line.PlannedQuantitySBO);
+        }
+
+        [Fact]
         public void TemporaryCodesCarryAMinusSign()
         {
             BxPPSDataSet.ResourceAllocationRow row = BxPPSDataSet.Me.NewResourceAllocationDataTable().NewResourceAllocationRow();
