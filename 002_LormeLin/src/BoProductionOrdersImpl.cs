@@ -479,10 +479,10 @@ namespace LormeLin
           }
       }
       // The OR list of (doc entry, line) pairs is bracketed before the item-type clause is added
-      // with AND. If every key has an empty list, only the item-type clause remains, and all
-      // PRODUCTION_ORDER item-type lines are returned.
-      if (!BxCoreUtility.IsEmpty(filter))
-        filter = "(" + filter + ") AND ";
+      // with AND. If every key has an empty list, an empty table is returned.
+      if (BxCoreUtility.IsEmpty(filter))
+        return BxPPSDataSet.Me.NewProductionOrders_LinesDataTable();
+      filter = "(" + filter + ") AND ";
       filter += BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.ProductionOrders_Lines.ItemTypeSBOColumn, BxPPSDataSet.VVBOMItemType.ToInt(BxPPSDataSet.VVBOMItemTypeEnum.Item));
 
       string orderBy = BxCoreUtility.QDBColumnName(BxPPSDataSet.Me.ProductionOrders_Lines.VisualOrderSBOColumn);

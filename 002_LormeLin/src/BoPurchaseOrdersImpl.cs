@@ -69,6 +69,8 @@ namespace LormeLin {
                         " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseOrders_Lines.LineNumSBOColumn, lineNumber) + ")";
                 }
             }
+            if (BxCoreUtility.IsEmpty(filter))
+                return BxPPSDataSet.Me.NewPurchaseOrders_LinesDataTable();
             return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseOrders_LinesDataTable>(filter, null);
         }
 

@@ -70,6 +70,7 @@ namespace LormeLin
                     filter += "(" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseQuotations_Lines.LineNumSBOColumn, lineNumber) + ")";
                 }
             }
+            if (BxCoreUtility.IsEmpty(filter)) return BxPPSDataSet.Me.NewPurchaseQuotations_LinesDataTable();
             return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseQuotations_LinesDataTable>(filter, null);
         }
 

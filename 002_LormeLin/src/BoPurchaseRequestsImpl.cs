@@ -69,6 +69,7 @@ namespace LormeLin
                     filter += "(" + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.DocEntrySBOColumn, docEntry) + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.PurchaseRequests_Lines.LineNumSBOColumn, lineNumber) + ")";
                 }
             }
+            if (BxCoreUtility.IsEmpty(filter)) return BxPPSDataSet.Me.NewPurchaseRequests_LinesDataTable();
             return myTransaction.QueryDataTable<BxPPSDataSet.PurchaseRequests_LinesDataTable>(filter, null);
         }
 

@@ -73,6 +73,8 @@ namespace LormeLin {
                 }
             }
 
+            if (BxCoreUtility.IsEmpty(filter))
+                return BxPPSDataSet.Me.NewSalesOrders_LinesDataTable();
             return myTransaction.QueryDataTable<BxPPSDataSet.SalesOrders_LinesDataTable>(filter, null);
         }
 
