@@ -1,6 +1,8 @@
 namespace LormeLin.Tests
 {
     using System;
+    using System.Collections.Generic;
+    using BxLibCore;
     using CalriBex;
     using Xunit;
 
@@ -52,6 +54,19 @@ namespace LormeLin.Tests
             Assert.Equal(1, c.BT.PurchaseQuotationLines_GetLineNumberFromGridRowNumber(c.Params, 30, 3));
             // production orders map the 0-based visual order
             Assert.Equal(0, c.BT.ProductionOrderLines_GetLineNumberFromGridRowNumber(c.Params, 20, 0));
+        }
+
+        [Fact]
+        public void LinesByDocEntriesAndLineNumbers_OfADocEntryWithNoLineNumbers_ReturnsNoLines()
+        {
+            Company c = Seed.Documents();
+            BxPPSDataSet ds = new BxPPSDataSet();
+            BxPPSDataSet.SalesQuotations_LinesRow q = ds.SalesQuotations_Lines.NewSalesQuotations_LinesRow();
+            q.DocEntrySBO = 40; q.LineNumSBO = 0; q.VisualOrderSBO = 0; q.ItemCodeSBO = "FG1";
+            c.Insert(q);
+            BxDictionary<int, List<int>> map = new BxDictionary<int, List<int>>();
+            map.Add(40, new List<int>());
+            c.Run(tx => Assert.Equal(0, BxPPSBOFactoryImpl.Me.GetSalesQuotations(tx).Lines_QueryByDocEntriesAndLineNumbers(map).Count));
         }
     }
 }
