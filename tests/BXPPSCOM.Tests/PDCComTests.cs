@@ -199,6 +199,27 @@ namespace BXPPSCOM.Tests
             Assert.Contains(Directory.GetFiles(mySpool).Select(XElement.Load), j => (string)j.Attribute("Copies") == "3" && (string)j.Element("Parameter").Element("Value") == "X");
         }
 
+        [Fact]
+        public void LabelPrintFailingOnItsThreadLeavesTheProcessRunning()
+        {
+            // A file where the spool folder should be: the print job fails, as with a printer that is not there.
+            string unavailable = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            File.WriteAllText(unavailable, "");
+            Environment.SetEnvironmentVariable("CRYSTAL_STANDIN_SPOOL_DIR", unavailable);
+            ManualResetEvent unhandled = new ManualResetEvent(false);
+            UnhandledExceptionEventHandler onUnhandled = (sender, e) => unhandled.Set();
+            AppDomain.CurrentDomain.UnhandledException += onUnhandled;
+            try
+            {
+                Assert.Equal("", myCom.PrintLabelBasedOnBooking(Path.Combine(Base, "Label.rpt"), "LabelPrinter", "1", 1));
+                Assert.False(unhandled.WaitOne(3000));
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.UnhandledException -= onUnhandled;
+            }
+        }
+
         private XElement WaitForPrintJob()
         {
             for (int i = 0; i < 100 && !(Directory.Exists(mySpool) && Directory.GetFiles(mySpool).Length > 0); i++)
