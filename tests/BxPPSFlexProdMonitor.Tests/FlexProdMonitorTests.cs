@@ -62,6 +62,14 @@ namespace BxPPSFlexProdMonitor.Tests
                 MouseTo(x, 1040);
                 OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, x / 2, 520, 0));
             }
+
+            /// <summary>Turns the wheel with Ctrl held, which zooms the assembly lines.</summary>
+            public void Zoom(int delta)
+            {
+                OnKeyDown(new KeyEventArgs(Keys.ControlKey));
+                OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, 480, 270, delta));
+                OnKeyUp(new KeyEventArgs(Keys.ControlKey));
+            }
         }
 
         private class HostForm : Form, IBxPPSFlexProdMonitorParentForm
@@ -89,6 +97,35 @@ namespace BxPPSFlexProdMonitor.Tests
             Application.DoEvents();
             form.Monitor.InitClient(t => { asked.Add(t); return myFlexProd.ScheduleForTime(t ?? Day.AddHours(10)); }, null);
             return form;
+        }
+
+        /// <summary>Pumps the host's messages for the time given, returning the first exception they throw.</summary>
+        private static Exception PumpFor(int milliseconds)
+        {
+            Exception thrown = null;
+            ThreadExceptionEventHandler handler = (s, e) => thrown = thrown ?? e.Exception;
+            Application.ThreadException += handler;
+            try
+            {
+                DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+                while (thrown == null && DateTime.Now < end)
+                {
+                    try
+                    {
+                        Application.DoEvents();
+                    }
+                    catch (Exception ex)
+                    {
+                        thrown = ex;
+                    }
+                    Thread.Sleep(50);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            return thrown;
         }
 
         /// <summary>Runs a statement on the company database.</summary>
@@ -266,6 +303,54 @@ namespace BxPPSFlexProdMonitor.Tests
                 }
                 Assert.Equal(Day.AddHours(9).AddSeconds(50), asked.Last());
             }
+        }
+
+        [Fact]
+        public void StockBarColourFollowsTheZoomedTimeSpan()
+        {
+            // 20 kg of flour on the line last exactly the running order 1 (20 kg, 9:00 to 11:00),
+            // so at 10:00 there is an hour of stock left, more than the 30 warning minutes.
+            using (HostForm form = new HostForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                form.Monitor.InitClient(t =>
+                {
+                    ProductionScheduleResults r = myFlexProd.ScheduleForTime(Day.AddHours(10));
+                    r.AssemblyLines.Single().MaterialQuantities.Add(new FPAssemblyLineMaterialQuantity { ItemCode = "M1", Quantity = 20 });
+                    r.ProductionOrders.Single(o => o.DocEntry == 2).Allocations.Clear();
+                    return r;
+                }, null);
+                // zoomed out from 8 to 24 hours
+                form.Monitor.Zoom(4800);
+                using (Bitmap screen = form.Monitor.Paint())
+                {
+                    // the bar starts at the time marker (x 304 of the 1920 screen) and ends an hour later (x 379)
+                    Color bar = screen.GetPixel(330 / 2, (456 + 80 + 8) / 2);
+                    Assert.True(bar.G > bar.R + 40, bar.ToString());
+                }
+            }
+        }
+
+        [Fact]
+        public void TimerTicksThrowNothing()
+        {
+            // a real-time tick while the server cannot be reached
+            using (HostForm form = Show(new List<DateTime?>()))
+            {
+                form.Monitor._flexProd = new FlexProd(new BxPPSBLLModule(new BxDBConnectionParams("local", "/nonexistent/company.db", "manager", "", "ln_English", "sa", "")));
+                form.Monitor.Timer.Interval = 100;
+                Assert.Null(PumpFor(1000));
+                Assert.Equal(Day.AddHours(10), form.Monitor.Data.ServerTime);
+            }
+
+            // ticks after the monitor's form has been closed
+            using (HostForm form = Show(new List<DateTime?>()))
+            {
+                form.Monitor.Timer.Interval = 100;
+                form.Close();
+            }
+            Assert.Null(PumpFor(1000));
         }
     }
 }
