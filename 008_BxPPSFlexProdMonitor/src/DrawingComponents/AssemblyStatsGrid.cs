@@ -31,8 +31,8 @@ namespace BxPPSFlexProdMonitor.DrawingComponents {
 			DrawBaseRectangle(g, rect);
 			// The header cells are 100, 176 and 176 pixels wide, with 2-pixel gaps between them.
 			DrawBarWithText(g, new Rectangle(rect.Left, rect.Top, 100, MESSAGE_HEIGHT), 1, Color.Black, Color.FromArgb(128, 0, 0, 0), true, 1, BxPPSLocalization.L.FPLine, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
-			DrawBarWithText(g, new Rectangle(rect.Left + 100 + 2, rect.Top, 176, MESSAGE_HEIGHT), 1, Color.Black, Color.FromArgb(128, 0, 0, 0), true, 1, BxPPSLocalization.L.FPPlannedStartend, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
-			DrawBarWithText(g, new Rectangle(rect.Left + 100 + 2 + 176 + 2, rect.Top, 176, MESSAGE_HEIGHT), 1, Color.Black, Color.FromArgb(128, 0, 0, 0), true, 1, BxPPSLocalization.L.FPRealStartEnd, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
+			DrawBarWithText(g, new Rectangle(rect.Left + 100 + GENERAL_MARGIN, rect.Top, 176, MESSAGE_HEIGHT), 1, Color.Black, Color.FromArgb(128, 0, 0, 0), true, 1, BxPPSLocalization.L.FPPlannedStartend, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
+			DrawBarWithText(g, new Rectangle(rect.Left + 100 + GENERAL_MARGIN + 176 + GENERAL_MARGIN, rect.Top, 176, MESSAGE_HEIGHT), 1, Color.Black, Color.FromArgb(128, 0, 0, 0), true, 1, BxPPSLocalization.L.FPRealStartEnd, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
 
 			// Only the first four entries are drawn, in the order the collection returns them.
 			int index = 0;

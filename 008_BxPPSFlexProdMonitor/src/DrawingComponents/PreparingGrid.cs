@@ -75,7 +75,7 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
                 Dictionary<string, List<FPAllocation>> dicts = new Dictionary<string, List<FPAllocation>>();
                 string wcCode = myConfiguration.PreparationWorkCenters[row];
                 
-                Rectangle workCenterNameRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN, WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + row * (ALLOCATIONBOX_HEIGHT + 2), WCNAMEBOX_WIDTH, ALLOCATIONBOX_HEIGHT);
+                Rectangle workCenterNameRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN, WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + row * (ALLOCATIONBOX_HEIGHT + GENERAL_MARGIN), WCNAMEBOX_WIDTH, ALLOCATIONBOX_HEIGHT);
 
                 DrawBaseRectangle(g, workCenterNameRectangle);
 
@@ -107,8 +107,8 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
                         // the badge shows the full count.
                         if (pair.Value.Count > 1)
                         {
-                            Rectangle accumulationIndicatorRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + WCNAMEBOX_WIDTH + GENERAL_MARGIN + (orderedList.IndexOfKey(pair.Key) * 100) + (orderedList.IndexOfKey(pair.Key) * 2) + ALLOCATION_WIDTH - 16,
-                                WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + (ALLOCATIONBOX_HEIGHT + 2) * row + ALLOCATIONBOX_HEIGHT - 16,
+                            Rectangle accumulationIndicatorRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + WCNAMEBOX_WIDTH + GENERAL_MARGIN + (orderedList.IndexOfKey(pair.Key) * ALLOCATION_WIDTH) + (orderedList.IndexOfKey(pair.Key) * GENERAL_MARGIN) + ALLOCATION_WIDTH - 16,
+                                WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + (ALLOCATIONBOX_HEIGHT + GENERAL_MARGIN) * row + ALLOCATIONBOX_HEIGHT - 16,
                                 24, 24);
                             accumulationIndicators.Add(new KeyValuePair<Rectangle, int>(accumulationIndicatorRectangle, pair.Value.Count));
                         }
@@ -231,8 +231,8 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
         {
             // Columns are 100 pixels wide with a 2-pixel gap. Example: column 3 starts at 24 + 100
             // + 2 + 300 + 6 = 432.
-            Rectangle productCodeRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + WCNAMEBOX_WIDTH + GENERAL_MARGIN + column * 100 + GENERAL_MARGIN * column, WCNAMEBOX_TOPMARGIN,
-                                                       100, ALLOCATION_HEIGHT);
+            Rectangle productCodeRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + WCNAMEBOX_WIDTH + GENERAL_MARGIN + column * ALLOCATION_WIDTH + GENERAL_MARGIN * column, WCNAMEBOX_TOPMARGIN,
+                                                       ALLOCATION_WIDTH, ALLOCATION_HEIGHT);
 
 
             DrawBaseRectangle(g, productCodeRectangle);
@@ -246,8 +246,8 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
 
             for (int row = 0; row < myConfiguration.PreparationWorkCenters.Count; row++)
             {
-                Rectangle emptyAllocationRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + WCNAMEBOX_WIDTH + GENERAL_MARGIN + column * 100 + GENERAL_MARGIN * column,
-                                                       WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + row * (ALLOCATIONBOX_HEIGHT + 2),
+                Rectangle emptyAllocationRectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + WCNAMEBOX_WIDTH + GENERAL_MARGIN + column * ALLOCATION_WIDTH + GENERAL_MARGIN * column,
+                                                       WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + row * (ALLOCATIONBOX_HEIGHT + GENERAL_MARGIN),
                                                        ALLOCATION_WIDTH, ALLOCATIONBOX_HEIGHT);
 
                 DrawBaseRectangle(g, emptyAllocationRectangle);
@@ -263,7 +263,7 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
             {
                 FPProductionOrder productionOrder = myFactoryData.ProductionOrdersByDocEntry[allocation.DocEntry];
                 Rectangle rectangle = new Rectangle(WCNAMEBOX_LEFTMARGIN + GENERAL_MARGIN + column * ALLOCATION_WIDTH + WCNAMEBOX_WIDTH + GENERAL_MARGIN * column,
-                                            WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + row * (ALLOCATIONBOX_HEIGHT + 2) + (stack == 0 ? (ALLOCATIONBOX_HEIGHT - ALLOCATION_HEIGHT + 1) : 0),
+                                            WCNAMEBOX_TOPMARGIN + HEADER_HEIGHT + GENERAL_MARGIN + row * (ALLOCATIONBOX_HEIGHT + GENERAL_MARGIN) + (stack == 0 ? (ALLOCATIONBOX_HEIGHT - ALLOCATION_HEIGHT + 1) : 0),
                                             ALLOCATION_WIDTH, ALLOCATION_HEIGHT - 1);
                 // Only the time of day is used, so an allocation crossing midnight gives a
                 // negative span.

@@ -61,9 +61,8 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
             // Two equal columns share the width left after 16 pixels of side margin and one gap;
             // for example, a width of 340 gives (340 - 16 - 2) / 2 = 161.
             int columnWidth = (myRectangle.Width - 16 - GENERAL_MARGIN) / 2;
-            // Column 1 starts columnWidth + 2 to the right; the 2 matches GENERAL_MARGIN, the gap
-            // used for the data rows.
-            Rectangle rect = new Rectangle(myRectangle.Left + TABLE_LEFTMARGIN + (columnWidth + 2) * column, myRectangle.Top + TABLE_TOPMARGIN, columnWidth, ROW_HEIGHT);
+            // Column 1 starts columnWidth + GENERAL_MARGIN to the right, as in the data rows.
+            Rectangle rect = new Rectangle(myRectangle.Left + TABLE_LEFTMARGIN + (columnWidth + GENERAL_MARGIN) * column, myRectangle.Top + TABLE_TOPMARGIN, columnWidth, ROW_HEIGHT);
             DrawBaseRectangle(g, rect);
             DrawBarWithText(g, new Rectangle(rect.Left, rect.Top, WORKCENTER_WIDTH, ROW_HEIGHT),
                 1, Color.Black, Color.FromArgb(128, 0, 0, 0),
@@ -73,10 +72,10 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
             DrawBarWithText(g, new Rectangle(rect.Left + WORKCENTER_WIDTH + GENERAL_MARGIN, rect.Top, NUMERICDATA_WIDTH, ROW_HEIGHT),
                 1, Color.Black, Color.FromArgb(128, 0, 0, 0),
                 true, 1, BxPPSLocalization.L.PlanHeader, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
-            DrawBarWithText(g, new Rectangle(rect.Left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + 2 + GENERAL_MARGIN, rect.Top, NUMERICDATA_WIDTH, ROW_HEIGHT),
+            DrawBarWithText(g, new Rectangle(rect.Left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + GENERAL_MARGIN + GENERAL_MARGIN, rect.Top, NUMERICDATA_WIDTH, ROW_HEIGHT),
                 1, Color.Black, Color.FromArgb(128, 0, 0, 0),
                 true, 1, BxPPSLocalization.L.AssemblyHeader, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
-            DrawBarWithText(g, new Rectangle(rect.Left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + NUMERICDATA_WIDTH + 2 + GENERAL_MARGIN + GENERAL_MARGIN, rect.Top, NUMERICDATA_WIDTH, ROW_HEIGHT),
+            DrawBarWithText(g, new Rectangle(rect.Left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + NUMERICDATA_WIDTH + GENERAL_MARGIN + GENERAL_MARGIN + GENERAL_MARGIN, rect.Top, NUMERICDATA_WIDTH, ROW_HEIGHT),
                 1, Color.Black, Color.FromArgb(128, 0, 0, 0),
                 true, 1, BxPPSLocalization.L.DoneHeader, mySmallFont, Brushes.White, ContentAlignment.MiddleCenter, true, null);
         }
@@ -96,7 +95,7 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
                 int left = myRectangle.Left + TABLE_LEFTMARGIN + (column * (columnWidth + GENERAL_MARGIN));
                 // The + 1 keeps the header in the first slot; each slot is ROW_HEIGHT plus a 2
                 // pixel gap, so row 0 sits at 49 pixels and row 6 at 343.
-                int top = myRectangle.Top + TABLE_TOPMARGIN + ((rowNum % MAX_ROWCOUNT_PERCOLUMN + 1) * (ROW_HEIGHT + 2));
+                int top = myRectangle.Top + TABLE_TOPMARGIN + ((rowNum % MAX_ROWCOUNT_PERCOLUMN + 1) * (ROW_HEIGHT + GENERAL_MARGIN));
 
                 // Wheat covers every state other than Inactive and Running.
                 Color bkColor = Color.Wheat;
@@ -125,11 +124,11 @@ namespace BxPPSFlexProdMonitor.DrawingComponents
                     0, Color.Black, bkColor,
                     true, 1, BxLibCore.BxCoreUtility.Round(stats.PlannedQuantityInPortions, myConfiguration.QuantityDecimalPlaces).ToString(), mySmallFont, codeTextColor, ContentAlignment.TopCenter, false,
                     BxLibCore.BxCoreUtility.Round(stats.PlannedQuantity, myConfiguration.QuantityDecimalPlaces).ToString() + " " + stats.InventoryUoM);
-                DrawBarWithText(g, new Rectangle(left + WORKCENTER_WIDTH + +NUMERICDATA_WIDTH + 2 + GENERAL_MARGIN, top, NUMERICDATA_WIDTH, ROW_HEIGHT),
+                DrawBarWithText(g, new Rectangle(left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + GENERAL_MARGIN + GENERAL_MARGIN, top, NUMERICDATA_WIDTH, ROW_HEIGHT),
                     0, Color.Black, bkColor,
                     true, 1, BxLibCore.BxCoreUtility.Round(stats.AssemblyLineQuantityInPortions, myConfiguration.QuantityDecimalPlaces).ToString(), mySmallFont, codeTextColor, ContentAlignment.TopCenter, false,
                     BxLibCore.BxCoreUtility.Round(stats.AssemblyLineQuantity, myConfiguration.QuantityDecimalPlaces).ToString() + " " + stats.InventoryUoM);
-                DrawBarWithText(g, new Rectangle(left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + NUMERICDATA_WIDTH + 2 + GENERAL_MARGIN + GENERAL_MARGIN, top, NUMERICDATA_WIDTH, ROW_HEIGHT),
+                DrawBarWithText(g, new Rectangle(left + WORKCENTER_WIDTH + NUMERICDATA_WIDTH + NUMERICDATA_WIDTH + GENERAL_MARGIN + GENERAL_MARGIN + GENERAL_MARGIN, top, NUMERICDATA_WIDTH, ROW_HEIGHT),
                     0, Color.Black, bkColor,
                     true, 1, BxLibCore.BxCoreUtility.Round(stats.CompletedQuantityInPortions, myConfiguration.QuantityDecimalPlaces).ToString(), mySmallFont, codeTextColor, ContentAlignment.TopCenter, false,
                     BxLibCore.BxCoreUtility.Round(stats.CompletedQuantity, myConfiguration.QuantityDecimalPlaces).ToString() + " " + stats.InventoryUoM);
