@@ -61,26 +61,26 @@ namespace BxPPSFlexProdMonitor.DrawingComponents {
 			}
 			// Rows start one row below the header, a row apart plus a 2-pixel gap: row 0 begins at
 			// y = top + 8 + 38.
-			Rectangle rect = new Rectangle(myRectangle.Left + 8, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + 2), ICON_WIDTH, MESSAGE_HEIGHT);
+			Rectangle rect = new Rectangle(myRectangle.Left + 8, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + GENERAL_MARGIN), ICON_WIDTH, MESSAGE_HEIGHT);
 			DrawBaseRectangle(g, rect);
 			DrawBar(g, rect, 1, Color.Black, infoColor, true, 1);
 			// Centres using the bitmap's own size but draws at 30x30, so the centring is exact
 			// only for a 30-pixel bitmap.
 			g.DrawImage(iconBitmap, rect.Left + (rect.Width - iconBitmap.Width) / 2, rect.Top + (rect.Height - iconBitmap.Height) / 2, 30, 30);
 
-			rect = new Rectangle(myRectangle.Left + 8 + ICON_WIDTH + 2, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + 2), TIME_WIDTH, MESSAGE_HEIGHT);
+			rect = new Rectangle(myRectangle.Left + 8 + ICON_WIDTH + GENERAL_MARGIN, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + GENERAL_MARGIN), TIME_WIDTH, MESSAGE_HEIGHT);
 			DrawBaseRectangle(g, rect);
 			// An empty time shows as a blank cell instead of a formatted value.
 			string timeDisplay = BxLibCore.BxCoreUtility.IsEmpty(time) ? "" : time.ToString("H:mm");
 			DrawBarWithText(g, rect, 1, Color.Black, infoColor, true, 1, timeDisplay, mySmallFont, Brushes.Black, ContentAlignment.MiddleRight, false, null);
 
-			rect = new Rectangle(myRectangle.Left + 8 + ICON_WIDTH + TIME_WIDTH + 4, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + 2), WORKCENTER_WIDTH, MESSAGE_HEIGHT);
+			rect = new Rectangle(myRectangle.Left + 8 + ICON_WIDTH + TIME_WIDTH + 4, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + GENERAL_MARGIN), WORKCENTER_WIDTH, MESSAGE_HEIGHT);
 			DrawBaseRectangle(g, rect);
 			DrawBarWithText(g, rect, 1, Color.Black, infoColor, true, 1, workCenterCode, mySmallFont, Brushes.Black, ContentAlignment.MiddleLeft, false, null);
 
 			// The last column takes the remaining width: inner width minus icon, time and
 			// work-centre widths and three 2-pixel gaps.
-			rect = new Rectangle(myRectangle.Left + 8 + ICON_WIDTH + TIME_WIDTH + WORKCENTER_WIDTH + 6, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + 2), myRectangle.Width - 16 - 6 - ICON_WIDTH - TIME_WIDTH - WORKCENTER_WIDTH, MESSAGE_HEIGHT);
+			rect = new Rectangle(myRectangle.Left + 8 + ICON_WIDTH + TIME_WIDTH + WORKCENTER_WIDTH + 6, myRectangle.Top + 8 + (row + 1) * (MESSAGE_HEIGHT + GENERAL_MARGIN), myRectangle.Width - 16 - 6 - ICON_WIDTH - TIME_WIDTH - WORKCENTER_WIDTH, MESSAGE_HEIGHT);
 			DrawBaseRectangle(g, rect);
 			DrawBarWithText(g, rect, 1, Color.Black, infoColor, true, 1, message, mySmallFont, Brushes.Black, ContentAlignment.MiddleLeft, false, null);
 		}
