@@ -203,9 +203,7 @@ namespace BXPPSCOM.Tests
         public void LabelPrintFailingOnItsThreadLeavesTheProcessRunning()
         {
             // A file where the spool folder should be: the print job fails, as with a printer that is not there.
-            string unavailable = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            File.WriteAllText(unavailable, "");
-            Environment.SetEnvironmentVariable("CRYSTAL_STANDIN_SPOOL_DIR", unavailable);
+            File.WriteAllText(mySpool, "");
             ManualResetEvent unhandled = new ManualResetEvent(false);
             UnhandledExceptionEventHandler onUnhandled = (sender, e) => unhandled.Set();
             AppDomain.CurrentDomain.UnhandledException += onUnhandled;
