@@ -59,6 +59,18 @@ namespace CalriBex.Tests
         }
 
         [Fact]
+        public void HeaderSaveGivesEachNewLineRowItsItem()
+        {
+            BxPPSDataObjectSet.ProductionOrdersObjectRow header = new BxPPSDataObjectSet.ProductionOrdersObjectRow();
+            BxPPSDataObjectSet.ProductionOrders_LinesObjectRow line = new BxPPSDataObjectSet.ProductionOrders_LinesObjectRow();
+            line.Item = new BxPPSDataObjectSet.ItemsObjectRow { ItemCodeSBO = "M-100" };
+            header.ProductionOrders_Lines = new System.Collections.Generic.List<BxPPSDataObjectSet.ProductionOrders_LinesObjectRow> { line };
+            BxPPSDataSet.ProductionOrdersRow row = BxPPSDataSet.Me.NewProductionOrdersDataTable().NewProductionOrdersRow();
+            header.SaveToDataRowWithAllProperties(row);
+            Assert.Equal("M-100", row.ProductionOrders_Lines[0].Item.ItemCodeSBO);
+        }
+
+        [Fact]
         public void TemporaryCodesCarryAMinusSign()
         {
             BxPPSDataSet.ResourceAllocationRow row = BxPPSDataSet.Me.NewResourceAllocationDataTable().NewResourceAllocationRow();

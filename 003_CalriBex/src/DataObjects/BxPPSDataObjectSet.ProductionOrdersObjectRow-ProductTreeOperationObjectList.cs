@@ -657,8 +657,13 @@ namespace CalriBex.DataObjects
 				// Must come after SaveToDataRow for the same reason as on the header: a null
 				// BxTime becomes DBNull.
 				if (DueTime.IsNull()) row[BxPPSDataSet.Me.ProductionOrders_Lines.DueTimeColumn.ColumnName] = DBNull.Value;
-				// Writes into the item row already attached to row. No item row is created here.
-				if (this.Item != null) Item.SaveToDataRow((ItemsRow)row.Item);
+				// Writes into the item row already attached to row. A row without one, such as a
+				// line row the header's save has just created, gets a new item row first.
+				if (this.Item != null)
+				{
+					if (row.Item == null) row.Item = BxPPSDataSet.Me.NewItemsDataTable().NewItemsRow();
+					Item.SaveToDataRow((ItemsRow)row.Item);
+				}
 				if (this.ProductionOrdersOperation != null)
 				{
 					// Each save attaches a new operation row from a new operation table, so an
