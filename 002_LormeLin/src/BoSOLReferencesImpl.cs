@@ -87,7 +87,7 @@ namespace LormeLin
 						  + " AND " + BxCoreUtility.ClauseEQ(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.StatusColumn, BxPPSDataSet.VVOrderRecomSOLRefStatus.ToString(BxPPSDataSet.VVOrderRecomSOLRefStatusEnum.Recommandation))
 						  + (  (referenceLineCodes.Count == 0 )
 							? ""
-							: " AND " + BxCoreUtility.ClauseNOTIN(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.CodeColumn, referenceLineCodes ));
+							: " AND " + BxCoreUtility.ClauseNOTIN(BxPPSDataSet.Me.OrderRecomTopOrderLinesReference.ItemCodeColumn, referenceLineCodes ));
 			return ExecuteQueryForGrouping(filter);
 		}
 
@@ -542,9 +542,8 @@ namespace LormeLin
 						throw new Exception(BxPPSLocalization.L.OnlySalesAndProductionOrderTypeAllowed);
 				}
 
-				// The discount is applied as a fraction. For example, a price of 100 with 0.1
-				// gives 90.
-				row.DiscountPriceTrans = row.Price * (1.0m - row.DiscountPercent);
+				// The discount is a percent. For example, a price of 100 with 10 gives 90.
+				row.DiscountPriceTrans = row.Price * (1.0m - row.DiscountPercent / 100.0m);
 			}
 		}
 		#endregion
@@ -1171,10 +1170,10 @@ namespace LormeLin
 							// if grouped, all secondary orders also need an update
 							if (sol.IsGrouped)
 							{
-								// Grouped backups carry the primary's entry as their backup link.
-								// They are completed with the same production order so that they
-								// do not stay "started".
-								sql = completedUpdate + " WHERE " + BxCoreUtility.ClauseEQ(solref.BackupRecommendationDocEntryColumn, sol.RecommendationDocEntry)
+								// GroupRecommendations repointed the backups to the primary's
+								// entry. They are completed with the same production order so that
+								// they do not stay "started".
+								sql = completedUpdate + " WHERE " + BxCoreUtility.ClauseEQ(solref.RecommendationDocEntryColumn, sol.RecommendationDocEntry)
 									  + " AND " + BxCoreUtility.ClauseEQ(solref.IsGroupedColumn, true);
 								using (TxISQLRecordset bar = myTransaction.GetRecordset(sql))
 								{ }

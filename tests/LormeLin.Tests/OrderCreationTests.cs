@@ -50,8 +50,17 @@ namespace LormeLin.Tests
             int id;
             Company c = Seed.Planned(out id);
             c.Exec("INSERT INTO [@BXPUSERQUERY] (Code, Name, U_BXPQCat, U_BXPQuery) VALUES ('1', 'BXPPS_MTO_QueryNonGroupableItems', 1, "
-                   + "'SELECT Code FROM [@BXPMTOORDRSOLREF] WHERE U_BXPMTOSc = [%0] AND U_BXPItmCd = ''RM1''')");
+                   + "'SELECT DISTINCT U_BXPItmCd FROM [@BXPMTOORDRSOLREF] WHERE U_BXPMTOSc = [%0] AND U_BXPItmCd = ''RM1''')");
             Assert.Equal(0, c.BT.SOLReferences_AutoGroupRecommendations(c.Params, "SC1", 0));
+        }
+
+        [Fact]
+        public void GroupingQuery_TakesTheLineDiscountAsAPercent()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            c.Exec("UPDATE [@BXPMTOORDRSOLREF] SET U_BXPPrice = 10, U_BXPDscPc = 10");
+            Assert.Equal(9m, c.BT.SOLReferences_QueryForGrouping(c.Params, "SC1")[0].DiscountPriceTrans);
         }
 
         [Fact]
@@ -86,6 +95,31 @@ namespace LormeLin.Tests
             Assert.Equal("C|21", c.Scalar("SELECT U_BXPStat || '|' || U_BXPWODcE AS V FROM [@BXPMTOORDRSOLREF] WHERE U_BXPDocEn = " + recommendation));
             Assert.Equal("SC1", c.Scalar("SELECT U_BXPMTOSc AS V FROM [OWOR] WHERE DocEntry = 21"));
             Assert.Equal("21", c.Scalar("SELECT U_BXPPrODE AS V FROM [RDR1] WHERE DocEntry = 10 AND LineNum = 0"));
+        }
+
+        [Fact]
+        public void Fixer_CompletesTheBackupsOfAGroupedProductionReference()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            int recommendation = int.Parse((string)c.Scalar("SELECT DocEntry AS V FROM [ORCM] WHERE OrderType = 'W'"));
+            // a second reference of 3 to FG1 on the same day, grouped under the first into 8
+            BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable refs = BxPPSDataSet.Me.NewOrderRecomTopOrderLinesReferenceDataTable();
+            refs.ImportRow(c.BT.SOLReferences_QueryForGrouping(c.Params, "SC1").Select("U_BXPItmCd = 'FG1'")[0]);
+            refs[0].RecommendationDocEntry = 91; refs[0].Quantity = 3;
+            c.BT.SOLReferences_Create(c.Params, refs);
+            refs.ImportRow(c.BT.SOLReferences_QueryForGrouping(c.Params, "SC1").Select("U_BXPItmCd = 'FG1' AND U_BXPDocEn = " + recommendation)[0]);
+            c.BT.SOLReferences_GroupRecommendations(c.Params, refs, recommendation);
+            c.BT.SOLReferences_SetCreationStarted(c.Params, new List<BxPPSDataSet.SelectedOrderRecommendation> {
+                new BxPPSDataSet.SelectedOrderRecommendation(recommendation, null, BxPPSDataSet.VVOrderTypeEnum.ProductionOrder, "FG1", null, 8, Seed.Due, "01", 0, 0, null) }, false);
+
+            BxPPSDataSet.ProductionOrdersRow po = new BxPPSDataSet().ProductionOrders.NewProductionOrdersRow();
+            po.AbsoluteEntrySBO = 21; po.DocumentNumberSBO = 201; po.ItemNoSBO = "FG1"; po.PlannedQuantitySBO = 8; po.DueDateSBO = Seed.Due.AddDays(-2); po.WarehouseSBO = "01";
+            po.ProductionOrderStatusSBO = BxPPSDataSet.VVProductionOrderStatusEnum.Planned;
+            c.Insert(po);
+            string errors;
+            c.BT.SOLReferences_Fixer(c.Params, "SC1", false, out errors, new List<int>());
+            Assert.Equal("C|21", c.Scalar("SELECT U_BXPStat || '|' || U_BXPWODcE AS V FROM [@BXPMTOORDRSOLREF] WHERE U_BXPPrRcm = 91"));
         }
 
         [Fact]
