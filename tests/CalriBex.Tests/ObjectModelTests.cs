@@ -15,7 +15,7 @@ namespace CalriBex.Tests
             row.DocumentAbsoluteEntrySBO = 42;
             row.LineNumberSBO = 3;
             row.ItemNoSBO = "M-100";
-            row.ItemTypeSBO = BxPPSDataSet.VVBOMItemTypeEnum.Item;
+            row.ItemTypeSBO = BxPPSDataSet.VVBOMItemTypeEnum.Resource;
             row.ProductionOrderIssueTypeSBO = BxPPSDataSet.VVIssueMethodEnum.Manual;
             row.RowType = BxPPSDataSet.VVBOMRowTypeEnum.Material;
             row.MRPResult = BxPPSDataSet.VVMRPResultEnum.None;
@@ -31,6 +31,7 @@ namespace CalriBex.Tests
 
             BxPPSDataSet.ProductionOrders_LinesRow copy = target.FindRowByDocEntryAndLineNumber(42, 3);
             Assert.Equal("M-100", copy.ItemNoSBO);
+            Assert.Equal(BxPPSDataSet.VVBOMItemTypeEnum.Resource, copy.ItemTypeSBO);
         }
 
         [Fact]

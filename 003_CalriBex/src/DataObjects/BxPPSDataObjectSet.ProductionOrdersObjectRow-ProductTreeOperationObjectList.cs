@@ -396,10 +396,10 @@ namespace CalriBex.DataObjects
 			public string ItemNameTrans;
 			public string ItemNoSBO;
 		/// <summary>
-		/// The enum is kept in an sbyte, so only underlying values from -128 to 127 round-trip
-		/// unchanged. The same applies to the other sbyte-backed enums below.
+		/// The enum is kept in an int, as Resource (290) does not fit an sbyte. The sbyte-backed
+		/// enums below round-trip only underlying values from -128 to 127.
 		/// </summary>
-		private sbyte myItemTypeSBO; public VVBOMItemTypeEnum ItemTypeSBO { get{return (VVBOMItemTypeEnum)myItemTypeSBO;} set{myItemTypeSBO = (sbyte)value;} }
+		private int myItemTypeSBO; public VVBOMItemTypeEnum ItemTypeSBO { get{return (VVBOMItemTypeEnum)myItemTypeSBO;} set{myItemTypeSBO = (int)value;} }
 			public int LineNumberSBO;
 			public string MainProductCodeTrans;
 			public string MainProductNameTrans;
