@@ -340,6 +340,7 @@ namespace LormeLin
 			columnToAdd.Project = prodOrderSOLRef.Project;
 			columnToAdd.PurchaseOrderDocEntry = puo.DocEntrySBO;
 			columnToAdd.PurchaseOrderDocNumber = puo.DocNumSBO;
+			columnToAdd.PurchaseOrderDocLine = puol.LineNumSBO;
 			columnToAdd.Quantity = puol.QuantitySBO;
 			columnToAdd.ReleaseDate = columnToAdd.BeginDate;
 			columnToAdd.TopOrderType = prodOrderSOLRef.TopOrderType;
@@ -1831,13 +1832,13 @@ namespace LormeLin
 
 					// A match needs the same order type, item and warehouse (compared without
 					// case) and the same vendor. Two empty vendors also count as the same. A row
-					// already backing another group is skipped.
+					// already in another group, as its primary or a backup, is skipped.
 					if (row2.OrderType == row.OrderType
 						&& String.Compare(row2.ItemCode, row.ItemCode, true, System.Globalization.CultureInfo.InvariantCulture) == 0
 						&& (String.Compare(row2.VendorCode, row.VendorCode, true, System.Globalization.CultureInfo.InvariantCulture) == 0
 							 || (BxCoreUtility.IsEmpty(row2.VendorCode) && BxCoreUtility.IsEmpty(row.VendorCode)))
 						&& String.Compare(row2.Warehouse, row.Warehouse, true, System.Globalization.CultureInfo.InvariantCulture) == 0
-						&& BxCoreUtility.IsEmpty(row2.BackupRecommendationDocEntry))
+						&& BxCoreUtility.IsEmpty(row2.BackupRecommendationDocEntry) && !row2.IsGrouped)
 					{
 						groupDataTable.ImportRow(row2);
 						// The flag and backup entry are set on the row in the outer table as well,

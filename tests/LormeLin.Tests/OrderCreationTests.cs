@@ -45,6 +45,25 @@ namespace LormeLin.Tests
         }
 
         [Fact]
+        public void AutoGroup_LeavesAGroupMadeByHandAsItIs()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable refs = c.BT.SOLReferences_QueryForGrouping(c.Params, "SC1");
+            BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable purchases = BxPPSDataSet.Me.NewOrderRecomTopOrderLinesReferenceDataTable();
+            BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable earlier = BxPPSDataSet.Me.NewOrderRecomTopOrderLinesReferenceDataTable();
+            foreach (System.Data.DataRow r in refs.Select("U_BXPOrdTy = 'P'"))
+                purchases.ImportRow(r);
+            // a purchase of 8 a day before the two grouped by hand: a one-day window from it reaches the group's primary
+            earlier.ImportRow(refs.Select("U_BXPQty = 8")[0]);
+            earlier[0].ScheduledDate = earlier[0].ScheduledDate.AddDays(-1);
+            earlier[0].RecommendationDocEntry = 91;
+            c.BT.SOLReferences_GroupRecommendations(c.Params, purchases, purchases[0].RecommendationDocEntry);
+            c.BT.SOLReferences_Create(c.Params, earlier);
+            Assert.Equal(0, c.BT.SOLReferences_AutoGroupRecommendations(c.Params, "SC1", 1));
+        }
+
+        [Fact]
         public void AutoGroup_LeavesOutTheReferencesTheUserQueryNames()
         {
             int id;
@@ -139,6 +158,23 @@ namespace LormeLin.Tests
             Assert.Equal(1, c.BT.SOLReferences_Fixer(c.Params, "SC1", false, out errors, new List<int>()));
             Assert.Null(errors);
             Assert.Equal("C|40", c.Scalar("SELECT U_BXPStat || '|' || U_BXPPUDcE AS V FROM [@BXPMTOORDRSOLREF] WHERE U_BXPQty = 10"));
+        }
+
+        [Fact]
+        public void ActualDates_OfAnOutsourcedPurchaseOrder_AreItsLineDeliveryDate()
+        {
+            int id;
+            Company c = Seed.Planned(out id);
+            c.Exec("UPDATE [@BXPMTOORDRSOLREF] SET U_BXPWODcE = 20, U_BXPWODcN = 200 WHERE U_BXPOrdTy = 'W'",
+                   "INSERT INTO [@BXPPUOLNEXT] (Code, Name, U_BXPPrODE, U_BXPPuODE, U_BXPPuOLN) VALUES ('X1', 'X1', 20, 60, 0)");
+            BxPPSDataSet ds = new BxPPSDataSet();
+            BxPPSDataSet.PurchaseOrdersRow po = ds.PurchaseOrders.NewPurchaseOrdersRow();
+            po.DocEntrySBO = 60; po.DocNumSBO = 600; po.DocDueDateSBO = Seed.Due.AddDays(-7); po.CardCodeSBO = "V1"; po.CardNameSBO = "Vendor One";
+            BxPPSDataSet.PurchaseOrders_LinesRow pol = ds.PurchaseOrders_Lines.NewPurchaseOrders_LinesRow();
+            pol.DocEntrySBO = 60; pol.LineNumSBO = 0; pol.ItemCodeSBO = "RM1"; pol.QuantitySBO = 2; pol.RowDeliveryDateSBO = Seed.Due.AddDays(-7); pol.WarehouseCodeSBO = "01"; pol.LineStatusSBO = "O";
+            c.Insert(po, pol);
+            BxPPSDataSet.OrderRecomTopOrderLinesReferenceDataTable refs = c.BT.SOLReferences_QueryBySalesOrProductionOrderAndLine(c.Params, BxPPSDataSet.VVOrderTypeEnum.SalesOrder, 10, 0, true);
+            Assert.Equal(Seed.Due.AddDays(-7), ((BxPPSDataSet.OrderRecomTopOrderLinesReferenceRow)refs.Select("U_BXPPUDcE = 60")[0]).ScheduledDate);
         }
 
         [Fact]
